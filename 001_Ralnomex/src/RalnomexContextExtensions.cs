@@ -1,0 +1,8 @@
+namespace Ralnomex
+{
+    internal static class RalnomexContextExtensions
+    {
+        public static IRalnomexContext MakeApplicationScope(this IRalnomexContext ralnomexContext)
+            => new RalnomexContext(ralnomexContext.Services);
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime;
+
+namespace Ralnomex
+{
+    public class QtWebEngine
+    {
+        public static void Initialize()
+        {
+            QtWebEngineInterop.Initialize();
+        }
+    }
+}
