@@ -1,0 +1,36 @@
+using System;
+using Ralnomex.Qt.Core;
+
+namespace Ralnomex.Internal.Types
+{
+    /// <summary>
+    /// Base of the wrappers over native Qt values and helpers that are not QObjects. The native
+    /// side numbers the value types that it can hand back without a known wrapper; CreateQTObject
+    /// turns such a container into its wrapper.
+    /// </summary>
+    public abstract class NetQTObject : BaseDisposable
+    {
+        protected NetQTObject(IntPtr container, bool ownsContainer = true) : base(container, ownsContainer)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a container by the type id that the native side reports: 1 QUrl, 2 QQmlError.
+        /// Returns null for IntPtr.Zero and for any other id.
+        /// </summary>
+        internal static object CreateQTObject(IntPtr container, bool ownsContainer)
+        {
+            if (container == IntPtr.Zero)
+            {
+                return null;
+            }
+
+            switch (NetQTObjectInterop.TypeId(container))
+            {
+                case 1: return new QUrl(container, ownsContainer);
+                case 2: return new QQmlError(container, ownsContainer);
+                default: return null;
+            }
+        }
+    }
+}

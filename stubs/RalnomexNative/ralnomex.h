@@ -1,0 +1,35 @@
+// Stand-in for the maker's RalnomexNative library: shared helpers of its entry points.
+// Strings come in as UTF-16 that is valid only during the call and go out as malloc'ed UTF-16
+// copies that ralnomex_net_string_freeString frees. Booleans go out as exactly 0 or 1. A native
+// variant is a heap QVariant, a variant list a heap QVariantList, a variant map a heap QVariantMap.
+#pragma once
+
+#include <QString>
+#include <QVariant>
+
+#include <cstdint>
+
+#define RALNOMEX_EXPORT extern "C" Q_DECL_EXPORT
+
+QString fromUtf16(const char16_t* text);
+
+// A malloc'ed copy of the text, or nullptr for a null string.
+void* toUtf16(const QString& text);
+
+inline int32_t toBool(bool value)
+{
+    return value ? 1 : 0;
+}
+
+// Turns values that only QML understands (QJSValue) into plain variants.
+QVariant plainVariant(const QVariant& value);
+
+inline QVariant* newVariant(const QVariant& value)
+{
+    return new QVariant(plainVariant(value));
+}
+
+inline QVariant variantOf(void* variant)
+{
+    return variant ? *static_cast<QVariant*>(variant) : QVariant();
+}
