@@ -63,7 +63,10 @@ static int variantType(const QVariant& value)
         break;
     }
 
-    if (QMetaType::typeFlags(value.userType()) & QMetaType::PointerToQObject)
+    const QMetaType::TypeFlags flags = QMetaType::typeFlags(value.userType());
+    if (flags & QMetaType::IsEnumeration)
+        return Int;
+    if (flags & QMetaType::PointerToQObject)
         return QObjectType;
     if (value.canConvert<QVariantMap>())
         return NetVariantMap;

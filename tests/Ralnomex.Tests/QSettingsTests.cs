@@ -10,7 +10,7 @@ public class QSettingsTests : IDisposable
     public void Dispose() => File.Delete(_file);
 
     [Fact]
-    public void ValuesOfEachTypeAreReadBackThroughASecondSettingsObject()
+    public void ValuesOfEachTypeAreReadBackThroughASecondSettingsObject() => QtThread.Run(() =>
     {
         using (var settings = new QSettings(_file, QSettings.FormatEnum.IniFormat))
         {
@@ -36,15 +36,15 @@ public class QSettingsTests : IDisposable
             Assert.False(settings.Contains("window/title"));
             Assert.DoesNotContain("window/title", settings.AllKeys);
         }
-    }
+    });
 
     [Fact]
-    public void MissingKeyGivesItsDefault()
+    public void MissingKeyGivesItsDefault() => QtThread.Run(() =>
     {
         using var settings = new QSettings(_file, QSettings.FormatEnum.IniFormat);
 
         Assert.Equal(7, settings.Get("missing", 7));
         Assert.Equal("fallback", settings.Value("missing", "fallback"));
         Assert.Null(settings.Value("missing"));
-    }
+    });
 }

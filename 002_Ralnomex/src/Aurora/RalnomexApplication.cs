@@ -54,6 +54,7 @@ public abstract class RalnomexApplication : IPlatformApplication
 		RalnomexContext mauiContext = new (ralnomexApp.Services);
 		_applicationContext = mauiContext.MakeApplicationScope(auroraApplication);
 		_services = _applicationContext.Services;
+		ralnomexApp.InitServices();
 		_application = _services.GetRequiredService<IApplication>();
 
 		// Set before the observer and the signal handlers exist, so code they reach can already

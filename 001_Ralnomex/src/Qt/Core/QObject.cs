@@ -1,17 +1,21 @@
 using System;
 using System.Reflection;
+using System.Runtime.InteropServices;
 
 using Ralnomex.Internal;
 using Ralnomex.Internal.Qml;
+using Ralnomex.Internal.Types;
 
 namespace Ralnomex.Qt.Core
 {
     /// <summary>
-    /// Wraps a native QObject. Properties and methods can be reached by name; values cross as
-    /// native variants, so they come back as NetVariant.AsObject returns them.
+    /// Wraps a native QObject. Properties, methods and signals can be reached by name; values
+    /// cross as native variants, so they come back as NetVariant.AsObject returns them.
     /// </summary>
-    public class QObject : BaseDisposable
+    public class QObject : BaseDisposable, IQObject
     {
+        private delegate IntPtr AttachDel(IntPtr qObject, string name, IntPtr del, ref byte result);
+
         protected internal QObject(IntPtr container, bool ownsContainer = true) : base(container, ownsContainer)
         {
         }
@@ -133,9 +137,73 @@ namespace Ralnomex.Qt.Core
             }
         }
 
+        /// <summary>
+        /// Calls the handler with the signal's arguments each time the signal is emitted, until the
+        /// returned connection is disposed. Throws when the object has no signal of that name.
+        /// </summary>
+        public IDisposable AttachSignal(string signalName, SignalHandler handler)
+        {
+            return Attach(QObjectInterop.AttachSignal, signalName, handler);
+        }
+
+        /// <summary>
+        /// Like AttachSignal, for the signal that notifies changes of the property.
+        /// </summary>
+        public IDisposable AttachNotifySignal(string propertyName, SignalHandler handler)
+        {
+            return Attach(QObjectInterop.AttachNotifySignal, propertyName, handler);
+        }
+
+        private IDisposable Attach(AttachDel attach, string name, SignalHandler handler)
+        {
+            NetDelegateCallbacksImpl.EnsureRegistered();
+
+            // The handle keeps the handler alive while the native delegate may call it; the
+            // connection owns the native delegate once it exists.
+            var handle = GCHandle.Alloc(handler);
+            var del = NetDelegateInterop.Create(GCHandle.ToIntPtr(handle));
+            byte result = 0;
+            var connection = attach(Container, name, del, ref result);
+            if (result != 1)
+            {
+                NetDelegateInterop.Destroy(del);
+                handle.Free();
+                throw new InvalidOperationException($"Could not attach to signal {name}");
+            }
+
+            return new SignalConnection(connection, handle);
+        }
+
         protected override void DisposeUnmanaged(IntPtr container)
         {
             QObjectInterop.Destructor(container);
+        }
+
+        /// <summary>
+        /// Disposing disconnects the handler and lets it go.
+        /// </summary>
+        private sealed class SignalConnection : IDisposable
+        {
+            private IntPtr _connection;
+            private GCHandle _handle;
+
+            internal SignalConnection(IntPtr connection, GCHandle handle)
+            {
+                _connection = connection;
+                _handle = handle;
+            }
+
+            public void Dispose()
+            {
+                if (_connection == IntPtr.Zero)
+                {
+                    return;
+                }
+
+                QObjectSignalConnectionInterop.Destructor(_connection);
+                _connection = IntPtr.Zero;
+                _handle.Free();
+            }
         }
     }
 }

@@ -1,0 +1,28 @@
+using System.Collections.Concurrent;
+
+namespace Ralnomex.Internal.Types
+{
+    /// <summary>
+    /// Finds the managed object behind an object id that native code passes to a callback. An
+    /// object stays reachable from here from OnReferenceCreated until OnReferenceReleased.
+    /// </summary>
+    internal static class ObjectIdReferenceTracker
+    {
+        private static readonly ConcurrentDictionary<ulong, object> _references = new ConcurrentDictionary<ulong, object>();
+
+        public static void OnReferenceCreated(object obj, ulong objectId)
+        {
+            _references[objectId] = obj;
+        }
+
+        public static void OnReferenceReleased(ulong objectId)
+        {
+            _references.TryRemove(objectId, out _);
+        }
+
+        public static bool TryGetObjectFor(ulong objectId, out object obj)
+        {
+            return _references.TryGetValue(objectId, out obj);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Ralnomex.Hosting;
+
+/// <summary>
+/// The dll maps that ConfigureDllMaps collects.
+/// </summary>
+public interface IDllMapCollection : IList<DllMapDescriptor>
+{
+}

@@ -1,0 +1,19 @@
+using System.Reflection;
+using Ralnomex.Qt.Qml;
+
+namespace Ralnomex;
+
+/// <summary>
+/// QML registrations that go to the app's QML engine.
+/// </summary>
+public static class Qml
+{
+    /// <summary>
+    /// Registers the assembly's "name.crcc" resource with the engine as QQmlEngine.RegisterResource
+    /// does; false when there is no engine yet or no such resource.
+    /// </summary>
+    public static bool RegisterResource(Assembly assembly, string name)
+    {
+        return QQmlEngine.Instance?.RegisterResource(assembly, name) ?? false;
+    }
+}

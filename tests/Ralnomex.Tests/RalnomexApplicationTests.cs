@@ -1,0 +1,80 @@
+using Microsoft.Extensions.DependencyInjection;
+using Ralnomex.Aurora;
+using Ralnomex.Hosting;
+using Ralnomex.Qt.Core;
+using Xunit;
+using DevicesTheme = Ralnomex.Devices.Theme;
+using SilicaTheme = Ralnomex.Silica.Theme;
+
+namespace Ralnomex.Tests;
+
+public class RalnomexApplicationTests
+{
+    private static readonly List<string> _events = new();
+    private static string _mainQml = "";
+
+    private class TestApp : Application
+    {
+        public override string OrganizationName => "org.ralnomex.tests";
+        public override string ApplicationName => "run";
+        public override string MainQml => _mainQml;
+        public override void OnStart() => _events.Add("app start");
+        public override void OnActivate() => _events.Add("app activate");
+        public override void OnQuit() => _events.Add("app quit");
+    }
+
+    private class Initializer : IRalnomexInitializeService
+    {
+        public void Initialize(IServiceProvider services) => _events.Add("initialize");
+    }
+
+    private class TestApplication : RalnomexApplication
+    {
+        protected override RalnomexApp CreateRalnomexApp()
+        {
+            var builder = RalnomexApp.CreateBuilder().UseRalnomexApp<TestApp>();
+            builder.Services.AddSingleton<IRalnomexInitializeService, Initializer>();
+            return builder.Build();
+        }
+
+        protected override void OnStart(AuroraApplication auroraApplication, string[] args) => _events.Add("host start");
+
+        protected override void OnActivate()
+        {
+            _events.Add("host activate");
+            // The Silica colour scheme changes while the app runs.
+            using var silicaTheme = new SilicaTheme();
+            silicaTheme.ColorScheme = SilicaTheme.ColorSchemeEnum.DarkOnLight;
+        }
+
+        protected override void OnQuit() => _events.Add("host quit");
+    }
+
+    [Fact]
+    public void RunLoadsTheMainQmlForwardsTheLifeCycleAndReturnsTheExitCode() => QtThread.Run(() =>
+    {
+        _mainQml = QtThread.WriteQml("""
+            import QtQuick 2.0
+            import QtQuick.Window 2.0
+            Window {
+                visible: true
+                Timer { interval: 200; running: true; onTriggered: Qt.exit(3) }
+            }
+            """);
+
+        var exitCode = new TestApplication().Run([]);
+
+        Assert.Equal(3, exitCode);
+        Assert.Equal(["initialize", "host start", "app start", "host activate", "app activate", "app quit", "host quit"], _events);
+        Assert.Same(typeof(TestApp), PlatformApplication.Current.Application.GetType());
+
+        // The names reach Qt, where a default settings object reads them.
+        using var settings = new QSettings();
+        Assert.Equal("org.ralnomex.tests", settings.OrganizationName);
+        Assert.Equal("run", settings.ApplicationName);
+
+        // The system theme followed the Silica colour scheme.
+        using var theme = new DevicesTheme();
+        Assert.Equal(DevicesTheme.SystemKindEnum.Light, theme.SystemKind);
+    });
+}
