@@ -8,6 +8,8 @@
 #include <QVariantList>
 #include <QVariantMap>
 
+#include <iterator>
+
 // Numbers of Ralnomex.Internal.Qml.NetVariantType.
 enum NetVariantType
 {
@@ -250,7 +252,7 @@ RALNOMEX_EXPORT void* ralnomex_net_variant_map_get(void* container, const char16
 RALNOMEX_EXPORT void* ralnomex_net_variant_map_getKey(void* container, int32_t index)
 {
     const QVariantMap& values = map(container);
-    return index >= 0 && index < values.size() ? toUtf16(values.keys().at(index)) : nullptr;
+    return index >= 0 && index < values.size() ? toUtf16(std::next(values.constBegin(), index).key()) : nullptr;
 }
 
 RALNOMEX_EXPORT void ralnomex_net_variant_map_insert(void* container, const char16_t* key, void* value)
