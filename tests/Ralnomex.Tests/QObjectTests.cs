@@ -41,6 +41,28 @@ public class QObjectTests
     });
 
     [Fact]
+    public void MetaObjectListsTheClassMembers() => QtThread.Run(() =>
+    {
+        using var application = new AuroraApplication([]);
+        Assert.True(application.Load(QtThread.WriteQml(Qml)));
+
+        using var meta = application.RootObject.MetaObject;
+        Assert.StartsWith("QObject_QML", meta.ClassName);
+        using var superClass = meta.SuperClass;
+        Assert.Equal("QObject", superClass.ClassName);
+        using var top = superClass.SuperClass;
+        Assert.Null(top);
+
+        var methods = Enumerable.Range(meta.MethodOffset, meta.MethodCount - meta.MethodOffset).Select(i => meta.Method(i).Name);
+        Assert.Equal(["titleChanged", "pinged", "twice"], methods);
+        Assert.Equal("title", meta.Property(meta.PropertyOffset).Name);
+        Assert.Equal(meta.PropertyOffset + 1, meta.PropertyCount);
+        Assert.Equal("destroyed", superClass.Method(1).Name);
+        Assert.Null(meta.Method(meta.MethodCount));
+        Assert.Null(meta.Enumerator(0));
+    });
+
+    [Fact]
     public void UnknownNamesThrow() => QtThread.Run(() =>
     {
         using var application = new AuroraApplication([]);

@@ -138,6 +138,12 @@ namespace Ralnomex.Qt.Core
         }
 
         /// <summary>
+        /// The meta-object of the object's class: its name, superclass, methods, properties and
+        /// enumerators.
+        /// </summary>
+        public QMetaObject MetaObject => new QMetaObject(QObjectInterop.MetaObject(Container));
+
+        /// <summary>
         /// Calls the handler with the signal's arguments each time the signal is emitted, until the
         /// returned connection is disposed. Throws when the object has no signal of that name.
         /// </summary>
