@@ -20,7 +20,7 @@ namespace Ralnomex.Qt.Gui {
 		[SuppressUnmanagedCodeSecurity]
 		internal extern static IntPtr Constructor(int options);
 
-		[DllImport ("RalnomexNative", EntryPoint = "ralnomex_qsurfaceformat_constructor")]
+		[DllImport ("RalnomexNative", EntryPoint = "ralnomex_qsurfaceformat_destructor")]
 		[SuppressUnmanagedCodeSecurity]
 		internal extern static void Destructor(IntPtr container);
 

@@ -125,7 +125,7 @@ namespace Ralnomex.Qt.Gui
         /// This destructor is given Container rather than the ptr argument it receives, unlike the
         /// other wrappers in this file.
         /// </summary>
-        protected override void DisposeUnmanaged(nint ptr) => QSurfaceFormatInterop.Destructor(Container);
+        protected override void DisposeUnmanaged(nint ptr) => QSurfaceFormatInterop.Destructor(ptr);
 
         public int Samples
         {
@@ -459,9 +459,7 @@ namespace Ralnomex.Qt.Gui
             get
             {
                 var x = QWindowInterop.Screen(Container);
-                // A non-null result is wrapped as owning (true), unlike the non-owning wrappers
-                // used for touch event targets.
-                return x == IntPtr.Zero ? null : new QScreen(x, true);
+                return x == IntPtr.Zero ? null : new QScreen(x, false);
             }
             // Assigning null passes a zero pointer.
             set { QWindowInterop.SetScreen(Container, value != null ? value.Container : IntPtr.Zero); }
