@@ -16,4 +16,13 @@ public static class Qml
     {
         return QQmlEngine.Instance?.RegisterResource(assembly, name) ?? false;
     }
+
+    /// <summary>
+    /// Unregisters what RegisterResource registered under the name; false when there is no engine
+    /// or nothing was registered.
+    /// </summary>
+    public static bool UnregisterResource(Assembly assembly, string name)
+    {
+        return QQmlEngine.Instance?.UnregisterResource(assembly, name) ?? false;
+    }
 }

@@ -23,7 +23,8 @@ enum NetVariantType
     Object = 7,
     QObjectType = 8,
     NetVariantList = 9,
-    NetVariantMap = 10
+    NetVariantMap = 10,
+    QtObject = 11
 };
 
 QVariant plainVariant(const QVariant& value)
@@ -35,6 +36,9 @@ QVariant plainVariant(const QVariant& value)
 
 static int variantType(const QVariant& value)
 {
+    if (value.userType() == qMetaTypeId<QQmlError>())
+        return QtObject;
+
     switch (value.userType())
     {
     case QMetaType::UnknownType:
@@ -189,6 +193,13 @@ RALNOMEX_EXPORT void* ralnomex_net_variant_getNetVariantMap(void* container)
 {
     const QVariant& value = variant(container);
     return variantType(value) == NetVariantMap ? new QVariantMap(value.toMap()) : nullptr;
+}
+
+// A new QQmlError that the caller owns, or null when the variant holds none.
+RALNOMEX_EXPORT void* ralnomex_net_variant_getQtObject(void* container)
+{
+    const QVariant& value = variant(container);
+    return variantType(value) == QtObject ? qtObject(new QQmlError(value.value<QQmlError>()), QQmlErrorObject) : nullptr;
 }
 
 static QVariantList& list(void* container)

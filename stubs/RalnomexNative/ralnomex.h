@@ -4,6 +4,7 @@
 // variant is a heap QVariant, a variant list a heap QVariantList, a variant map a heap QVariantMap.
 #pragma once
 
+#include <QQmlError>
 #include <QString>
 #include <QVariant>
 
@@ -33,3 +34,16 @@ inline QVariant variantOf(void* variant)
 {
     return variant ? *static_cast<QVariant*>(variant) : QVariant();
 }
+
+// Ralnomex.Internal.Types.NetQTObject.CreateQTObject's ids of the Qt values that are not QObjects.
+enum QtObjectType
+{
+    QUrlObject = 1,
+    QQmlErrorObject = 2
+};
+
+Q_DECLARE_METATYPE(QQmlError)
+
+// Notes the type of a value container handed to managed code, for ralnomex_net_qtobject_typeId,
+// and returns the container.
+void* qtObject(void* container, QtObjectType type);

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Ralnomex.Internal.Qml;
+using Ralnomex.Internal.Types;
 using Ralnomex.Qt.Core;
 
 namespace Ralnomex.Internal
@@ -65,9 +66,9 @@ namespace Ralnomex.Internal
         }
 
         /// <summary>
-        /// Lists come back as List&lt;object&gt;, maps as Dictionary&lt;string, object&gt; and Qt
-        /// objects as QObject wrappers that do not own the native object; an invalid variant gives
-        /// null.
+        /// Lists come back as List&lt;object&gt;, maps as Dictionary&lt;string, object&gt;, Qt
+        /// objects as QObject wrappers that do not own the native object and other Qt values as
+        /// their own wrappers; an invalid variant gives null.
         /// </summary>
         public static void Unpackvalue(ref object destination, NetVariant source)
         {
@@ -93,6 +94,9 @@ namespace Ralnomex.Internal
                     break;
                 case NetVariantType.QObject:
                     destination = QObject.CreateQObject<QObject>(NetVariantInterop.GetQObject(source.Container), false);
+                    break;
+                case NetVariantType.QtObject:
+                    destination = NetQTObject.CreateQTObject(NetVariantInterop.GetQtObject(source.Container), true);
                     break;
                 case NetVariantType.NetVariantList:
                     using (var list = new NetVariantList(NetVariantInterop.GetNetVariantList(source.Container), true))

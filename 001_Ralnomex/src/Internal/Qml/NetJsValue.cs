@@ -70,7 +70,10 @@ namespace Ralnomex.Internal.Qml
             NetJsValueInterop.Destructor(container);
         }
 
-        private sealed class DynamicJsValue : DynamicObject
+        /// <summary>
+        /// Also an INetJsValue, so the extensions on INetJsValue apply to what AsDynamic returns.
+        /// </summary>
+        private sealed class DynamicJsValue : DynamicObject, INetJsValue
         {
             private readonly NetJsValue _value;
 
@@ -78,6 +81,14 @@ namespace Ralnomex.Internal.Qml
             {
                 _value = value;
             }
+
+            public bool IsCallable => _value.IsCallable;
+            public bool IsArray => _value.IsArray;
+            public object GetProperty(string propertyName) => _value.GetProperty(propertyName);
+            public void SetProperty(string propertyName, object value) => _value.SetProperty(propertyName, value);
+            public object GetItemAtIndex(int arrayIndex) => _value.GetItemAtIndex(arrayIndex);
+            public object Call(params object[] parameters) => _value.Call(parameters);
+            public void Dispose() => _value.Dispose();
 
             public override bool TryGetMember(GetMemberBinder binder, out object result)
             {

@@ -46,6 +46,12 @@ namespace Ralnomex.Internal.Qml
             }
         }
 
+        /// <summary>
+        /// Marks a variant holding a .NET object whose life the managed side keeps, as a property
+        /// map does for the values inserted into it.
+        /// </summary>
+        public bool IsManagedOwnership { get; set; }
+
         public static NetVariant From<T>(T value)
         {
             return From((object)value);

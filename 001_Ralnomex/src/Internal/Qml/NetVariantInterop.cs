@@ -132,5 +132,13 @@ namespace Ralnomex.Internal.Qml
         [SuppressUnmanagedCodeSecurity]
         // void* ralnomex_net_variant_getNetVariantMap(void* variant);
         internal extern static IntPtr GetNetVariantMap(IntPtr variant);
+
+        /// <summary>
+        /// A new native Qt value that the caller owns, or null when the variant holds none.
+        /// </summary>
+        [DllImport("RalnomexNative", EntryPoint = "ralnomex_net_variant_getQtObject")]
+        [SuppressUnmanagedCodeSecurity]
+        // void* ralnomex_net_variant_getQtObject(void* variant);
+        internal extern static IntPtr GetQtObject(IntPtr variant);
     }
 }

@@ -19,6 +19,11 @@ namespace Ralnomex.Internal.Qml
         Object = 7,
         QObject = 8,
         NetVariantList = 9,
-        NetVariantMap = 10
+        NetVariantMap = 10,
+        /// <summary>
+        /// A Qt value that is not a QObject, such as a QQmlError, wrapped by
+        /// NetQTObject.CreateQTObject.
+        /// </summary>
+        QtObject = 11
     }
 }
