@@ -3,4 +3,3 @@ namespace Ralnomex.Core { }
 namespace Ralnomex.Interop { }
 namespace Ralnomex.Internal.Interop { }
 namespace Ralnomex.Qt.QWidgets { }
-namespace Ralnomex.ApplicationModel { }

@@ -1,5 +1,7 @@
 using System.Reflection;
+using Ralnomex.Internal.Types;
 using Ralnomex.Qt.Qml;
+using Ralnomex.Qt.Quick;
 
 namespace Ralnomex;
 
@@ -24,5 +26,14 @@ public static class Qml
     public static bool UnregisterResource(Assembly assembly, string name)
     {
         return QQmlEngine.Instance?.UnregisterResource(assembly, name) ?? false;
+    }
+
+    /// <summary>
+    /// Registers T as a QML type named after the class; each item that QML creates of it gets a
+    /// new T, whose Paint paints the item.
+    /// </summary>
+    public static void RegisterPaintedQuickItemType<T>(string uri, int versionMajor, int versionMinor) where T : QQuickPaintedItem
+    {
+        QQmlEngine.RegisterPaintedQuickItemType(NetTypeManager.GetTypeInfo(typeof(T)), uri, typeof(T).Name, versionMajor, versionMinor);
     }
 }

@@ -73,7 +73,7 @@ static int variantType(const QVariant& value)
     if (flags & QMetaType::IsEnumeration)
         return Int;
     if (flags & QMetaType::PointerToQObject)
-        return QObjectType;
+        return netObjectId(value.value<QObject*>()) ? Object : QObjectType;
     if (value.canConvert<QVariantMap>())
         return NetVariantMap;
     if (value.canConvert<QVariantList>())
@@ -166,6 +166,11 @@ RALNOMEX_EXPORT void* ralnomex_net_variant_getString(void* container)
 RALNOMEX_EXPORT void ralnomex_net_variant_setQObject(void* container, void* qObject)
 {
     variant(container) = QVariant::fromValue(static_cast<QObject*>(qObject));
+}
+
+RALNOMEX_EXPORT uint64_t ralnomex_net_variant_getObjectId(void* container)
+{
+    return netObjectId(variant(container).value<QObject*>());
 }
 
 RALNOMEX_EXPORT void* ralnomex_net_variant_getQObject(void* container)

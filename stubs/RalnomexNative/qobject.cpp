@@ -89,3 +89,8 @@ RALNOMEX_EXPORT void* ralnomex_qobject_invokeMethod(void* qObject, const char16_
     }
     return nullptr;
 }
+
+RALNOMEX_EXPORT int32_t ralnomex_qobject_inherits(void* qObject, const char* className)
+{
+    return toBool(static_cast<QObject*>(qObject)->inherits(className));
+}

@@ -5,6 +5,7 @@
 #pragma once
 
 #include <QQmlError>
+#include <QObject>
 #include <QString>
 #include <QVariant>
 
@@ -47,3 +48,6 @@ Q_DECLARE_METATYPE(QQmlError)
 // Notes the type of a value container handed to managed code, for ralnomex_net_qtobject_typeId,
 // and returns the container.
 void* qtObject(void* container, QtObjectType type);
+
+// The object id of the .NET object behind a Qt object that QML created of a .NET type, or 0.
+uint64_t netObjectId(QObject* object);

@@ -5,6 +5,7 @@ using System.Linq;
 using Ralnomex.Internal.Qml;
 using Ralnomex.Internal.Types;
 using Ralnomex.Qt.Core;
+using Ralnomex.Qt.Quick;
 
 namespace Ralnomex.Internal
 {
@@ -66,9 +67,25 @@ namespace Ralnomex.Internal
         }
 
         /// <summary>
-        /// Lists come back as List&lt;object&gt;, maps as Dictionary&lt;string, object&gt;, Qt
-        /// objects as QObject wrappers that do not own the native object and other Qt values as
-        /// their own wrappers; an invalid variant gives null.
+        /// Wraps a Qt object, without owning it, in the wrapper of its Quick class where it has one.
+        /// </summary>
+        private static QObject WrapQObject(IntPtr qObject)
+        {
+            if (QObjectInterop.Inherits(qObject, "QQuickWindow") == 1)
+            {
+                return QObject.CreateQObject<QQuickWindow>(qObject, false);
+            }
+            if (QObjectInterop.Inherits(qObject, "QQuickItem") == 1)
+            {
+                return QObject.CreateQObject<QQuickItem>(qObject, false);
+            }
+            return QObject.CreateQObject<QObject>(qObject, false);
+        }
+
+        /// <summary>
+        /// Lists come back as List&lt;object&gt;, maps as Dictionary&lt;string, object&gt;, .NET
+        /// objects held by native code as themselves, Qt objects as wrappers that do not own the
+        /// native object and other Qt values as their own wrappers; an invalid variant gives null.
         /// </summary>
         public static void Unpackvalue(ref object destination, NetVariant source)
         {
@@ -92,8 +109,11 @@ namespace Ralnomex.Internal
                 case NetVariantType.String:
                     destination = source.String;
                     break;
+                case NetVariantType.Object:
+                    ObjectIdReferenceTracker.TryGetObjectFor(NetVariantInterop.GetObjectId(source.Container), out destination);
+                    break;
                 case NetVariantType.QObject:
-                    destination = QObject.CreateQObject<QObject>(NetVariantInterop.GetQObject(source.Container), false);
+                    destination = WrapQObject(NetVariantInterop.GetQObject(source.Container));
                     break;
                 case NetVariantType.QtObject:
                     destination = NetQTObject.CreateQTObject(NetVariantInterop.GetQtObject(source.Container), true);

@@ -4,7 +4,7 @@ using System.Drawing;
 using Ralnomex.Qt.Core;
 using Ralnomex.Qt.Gui;
 using Ralnomex.Qt.Quick;
-using Ralnomex.Qt.Qt;
+using static Ralnomex.Qt.Qt;
 
 namespace Ralnomex.Components;
 
@@ -66,7 +66,7 @@ public class DrawCanvasComponent : QQuickPaintedItem
     protected override void OnInit()
     {
         RenderTarget = RenderTargetEnum.Image;
-        PerformanceHints = PerformanceHintEnum.AntialiasingPerformance;
+        PerformanceHints = PerformanceHintEnum.FastFBOResizing;
         
         // Polls every 500 ms and flushes once more than 2 seconds pass without contact. Elapsed
         // runs off the main thread, so EndDraw is posted to the main thread.
@@ -76,7 +76,7 @@ public class DrawCanvasComponent : QQuickPaintedItem
         {
             if((DateTime.Now.Subtract(_lastContactTime)).TotalSeconds > 2)
             {
-                QCoreApplication.ExecuteInMainThread(EndDraw, DispatchPriority.NormalPriority);
+                QCoreApplication.ExecuteInMainThread(EndDraw, DispatchPriority.Medium);
             }
         };
     }

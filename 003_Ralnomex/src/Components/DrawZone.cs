@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Ralnomex.Qt.Gui;
-using Ralnomex.Qt.Qt;
+using static Ralnomex.Qt.Qt;
 
 namespace Ralnomex.Components;
 
@@ -25,7 +25,7 @@ public class DrawZone : DrawObject, IZoomFactor, IErasable
 
     public int Height { get; set; }
 
-    private float _zoomFactor;
+    private float _zoomFactor = 1;
     private bool _isChanged;
     
     private List<DrawObject> _drawings = new List<DrawObject>();
@@ -158,7 +158,7 @@ public class DrawZone : DrawObject, IZoomFactor, IErasable
             
         painter.Translate(TranslateX + X, TranslateY + Y);
         // The clip is set before scaling, so it bounds the zone on screen whatever the zoom.
-        painter.SetClipRect(0, 0, Width, Height, Qt.ClipOperation.Replace);
+        painter.SetClipRect(0, 0, Width, Height, ClipOperation.ReplaceClip);
             
         painter.Save();
 
@@ -176,7 +176,7 @@ public class DrawZone : DrawObject, IZoomFactor, IErasable
         
         painter.Restore();
             
-        painter.SetClipRect(0, 0, Width, Height, Qt.ClipOperation.NoClip);
+        painter.SetClipRect(0, 0, Width, Height, ClipOperation.NoClip);
 
         painter.Restore();
     }

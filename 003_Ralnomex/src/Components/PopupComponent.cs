@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using Ralnomex.Qt.Core;
 using Ralnomex.Qt.Gui;
 using Ralnomex.Qt.Quick;
-using Ralnomex.Qt.Qt;
+using static Ralnomex.Qt.Qt;
 
 namespace Ralnomex.Components;
 
@@ -433,9 +433,9 @@ public class PopupComponent : QQuickPaintedItem, INotifyPropertyChanged
             case Side.Right:
                 leftOffset = Math.Max(padding, Math.Min(leftOffset, height - topRightRadiusH - bottomRightRadiusH -
                     cornerWidth - padding));
-                cornerPath.MoveTo(diffWidth + width - cornerSize, leftOffset + diffHeight + topLeftRadiusH);
-                cornerPath.LineTo(diffWidth + width, leftOffset + diffHeight + topLeftRadiusH + cornerWidth / 2);
-                cornerPath.LineTo(diffWidth + width - cornerSize, leftOffset + diffHeight + topLeftRadiusH + cornerWidth);
+                cornerPath.MoveTo(diffWidth + width - cornerSize, leftOffset + diffHeight + topRightRadiusH);
+                cornerPath.LineTo(diffWidth + width, leftOffset + diffHeight + topRightRadiusH + cornerWidth / 2);
+                cornerPath.LineTo(diffWidth + width - cornerSize, leftOffset + diffHeight + topRightRadiusH + cornerWidth);
                 width -= cornerSize;
                 break;
             

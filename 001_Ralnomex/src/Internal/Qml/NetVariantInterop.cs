@@ -140,5 +140,13 @@ namespace Ralnomex.Internal.Qml
         [SuppressUnmanagedCodeSecurity]
         // void* ralnomex_net_variant_getQtObject(void* variant);
         internal extern static IntPtr GetQtObject(IntPtr variant);
+
+        /// <summary>
+        /// The object id of the .NET object that a variant of type Object holds.
+        /// </summary>
+        [DllImport("RalnomexNative", EntryPoint = "ralnomex_net_variant_getObjectId")]
+        [SuppressUnmanagedCodeSecurity]
+        // uint64_t ralnomex_net_variant_getObjectId(void* variant);
+        internal extern static ulong GetObjectId(IntPtr variant);
     }
 }

@@ -171,7 +171,7 @@ namespace Ralnomex.Qt.Quick {
                 if (r == IntPtr.Zero) {
                     return null;
                 }
-                return new QQuickWindow (r);
+                return new QQuickWindow (r, false);
             }
         }
 
