@@ -1,5 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Ralnomex.Hosting;
+using Ralnomex.LifecycleEvents;
 using Xunit;
 
 namespace Ralnomex.Tests;
@@ -63,5 +64,25 @@ public class RalnomexAppBuilderTests
         {
             RalnomexAppBuilder.InitPlatformServices = null;
         }
+    }
+
+    [Fact]
+    public void LifecycleHandlersUnderOneNameAllRunInOrder()
+    {
+        var calls = new List<int>();
+        using var app = RalnomexApp.CreateBuilder()
+            .ConfigureLifecycleEvents(events => events.AddEvent("OnResume", () => calls.Add(1)))
+            .ConfigureLifecycleEvents(events => events.AddEvent("OnResume", () => calls.Add(2)))
+            .Build();
+        var lifecycle = app.Services.GetRequiredService<ILifecycleEventService>();
+
+        foreach (var handler in lifecycle.GetEventDelegates<Action>("OnResume"))
+        {
+            handler();
+        }
+
+        Assert.Equal([1, 2], calls);
+        Assert.Empty(lifecycle.GetEventDelegates<Action<int>>("OnResume"));
+        Assert.False(lifecycle.ContainsEvent("OnPause"));
     }
 }

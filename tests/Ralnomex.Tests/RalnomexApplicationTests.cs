@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using Microsoft.Extensions.DependencyInjection;
 using Ralnomex.Aurora;
 using Ralnomex.Hosting;
@@ -32,7 +33,9 @@ public class RalnomexApplicationTests
     {
         protected override RalnomexApp CreateRalnomexApp()
         {
-            var builder = RalnomexApp.CreateBuilder().UseRalnomexApp<TestApp>();
+            var builder = RalnomexApp.CreateBuilder()
+                .UseRalnomexApp<TestApp>()
+                .ConfigureDllMaps(maps => maps.AddDllMap(typeof(RalnomexApplicationTests).Assembly));
             builder.Services.AddSingleton<IRalnomexInitializeService, Initializer>();
             return builder.Build();
         }
@@ -49,6 +52,10 @@ public class RalnomexApplicationTests
 
         protected override void OnQuit() => _events.Add("host quit");
     }
+
+    // Ralnomex.Tests.dll.dllmap maps this name to zlib.
+    [DllImport("ralnomex-test-zlib", EntryPoint = "zlibVersion")]
+    private static extern IntPtr ZlibVersion();
 
     [Fact]
     public void RunLoadsTheMainQmlForwardsTheLifeCycleAndReturnsTheExitCode() => QtThread.Run(() =>
@@ -72,6 +79,9 @@ public class RalnomexApplicationTests
         using var settings = new QSettings();
         Assert.Equal("org.ralnomex.tests", settings.OrganizationName);
         Assert.Equal("run", settings.ApplicationName);
+
+        // The app's dll map reached the native library resolver.
+        Assert.StartsWith("1.", Marshal.PtrToStringAnsi(ZlibVersion()));
 
         // The system theme followed the Silica colour scheme.
         using var theme = new DevicesTheme();

@@ -40,8 +40,8 @@ public abstract class RalnomexApplication : IPlatformApplication
 		Trace.Listeners.Add(new ConsoleTraceListener());
 
 		// Must be set before CreateRalnomexApp builds the services, or the app gets no
-		// IDeviceInfo.
-		RalnomexAppBuilder.InitPlatformServices = services => services.AddSingleton<IDeviceInfo, DeviceInfoImplementation>();
+		// IDeviceInfo. .NET reads no dll maps itself, so the DllMap resolver registers them.
+		RalnomexAppBuilder.InitPlatformServices = services => services.AddSingleton<IDeviceInfo, DeviceInfoImplementation>().AddSingleton<IDllMapRegistrar, DllMap>();
 
 		QCoreApplication.SetAttribute(QCoreApplication.ApplicationAttribute.AA_EnableHighDpiScaling);
 		QQmlEngine.ActivateMVVMBehavior();

@@ -4,6 +4,8 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security;
 
+using Ralnomex.Qt.Qml;
+
 namespace Ralnomex.Qt.Core
 {
     /// <summary>
@@ -88,6 +90,9 @@ namespace Ralnomex.Qt.Core
             {
                 Instance = null;
             }
+
+            // The application's QML engine goes with it.
+            QQmlEngine.Instance = null;
             QCoreApplicationInterop.Destroy(container);
         }
     }

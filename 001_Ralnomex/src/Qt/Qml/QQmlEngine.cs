@@ -56,7 +56,7 @@ namespace Ralnomex.Qt.Qml
         {
             QQmlEngineInterop.AddImportPath(Container, path);
         }
-        public static QQmlEngine Instance { get; private set; }
+        public static QQmlEngine Instance { get; internal set; }
         public void AddImageProvider(string providerId, QQuickImageProvider imageProvider)
         {
             if (_imageProviders == null)
