@@ -61,12 +61,6 @@ RALNOMEX_EXPORT void ralnomex_type_manager_setCallbacks(NetTypeManagerCallbacks*
     typeManagerCallbacks = *callbacks;
 }
 
-// A .NET type, by the name that managed code creates its objects by. Kept for the process.
-struct NetTypeInfo
-{
-    QString name;
-};
-
 RALNOMEX_EXPORT void* ralnomex_type_manager_getTypeInfo(const char16_t* fullTypeName)
 {
     static std::map<QString, NetTypeInfo> types;

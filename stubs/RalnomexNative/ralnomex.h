@@ -5,6 +5,7 @@
 #pragma once
 
 #include <QQmlError>
+#include <QLoggingCategory>
 #include <QObject>
 #include <QString>
 #include <QVariant>
@@ -51,3 +52,20 @@ void* qtObject(void* container, QtObjectType type);
 
 // The object id of the .NET object behind a Qt object that QML created of a .NET type, or 0.
 uint64_t netObjectId(QObject* object);
+
+// A .NET type, by the name that managed code creates its objects by. Kept for the process.
+struct NetTypeInfo
+{
+    QString name;
+};
+
+// A .NET object that native code refers to.
+struct NetReference
+{
+    uint64_t objectId;
+    const NetTypeInfo* type;
+};
+
+// What reaches the .NET type bridge, which the stand-in keeps as plain records; off unless
+// QT_LOGGING_RULES turns on "ralnomex.bridge.info".
+Q_DECLARE_LOGGING_CATEGORY(bridge)

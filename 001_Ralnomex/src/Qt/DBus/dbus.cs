@@ -187,10 +187,7 @@ namespace Ralnomex.Qt.DBus
     public class QDBusError : Ralnomex.Internal.Types.NetQTObject
     {
         internal QDBusError(nint container, bool ownsContainer = true) : base(container, ownsContainer) { }
-        /// <summary>
-        /// This destructor is given Container rather than its ptr argument.
-        /// </summary>
-        protected override void DisposeUnmanaged(nint ptr) => QDBusErrorInterop.Destructor(Container);
+        protected override void DisposeUnmanaged(nint ptr) => QDBusErrorInterop.Destructor(ptr);
 
         public bool IsValid => QDBusErrorInterop.IsValid(Container) == 1;
         
