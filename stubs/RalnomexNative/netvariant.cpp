@@ -3,6 +3,8 @@
 // map getters hand back new containers that the caller destroys.
 #include "ralnomex.h"
 
+#include <QAudioBuffer>
+#include <QAudioDeviceInfo>
 #include <QJSValue>
 #include <QObject>
 #include <QVariantList>
@@ -34,9 +36,21 @@ QVariant plainVariant(const QVariant& value)
     return value;
 }
 
-static int variantType(const QVariant& value)
+// The Qt values without a QObject that managed code gets as their own wrappers, by variant type.
+static QtObjectType qtObjectType(const QVariant& value)
 {
     if (value.userType() == qMetaTypeId<QQmlError>())
+        return QQmlErrorObject;
+    if (value.userType() == qMetaTypeId<QAudioDeviceInfo>())
+        return QAudioDeviceInfoObject;
+    if (value.userType() == qMetaTypeId<QAudioBuffer>())
+        return QAudioBufferObject;
+    return QtObjectType();
+}
+
+static int variantType(const QVariant& value)
+{
+    if (qtObjectType(value))
         return QtObject;
 
     switch (value.userType())
@@ -200,11 +214,21 @@ RALNOMEX_EXPORT void* ralnomex_net_variant_getNetVariantMap(void* container)
     return variantType(value) == NetVariantMap ? new QVariantMap(value.toMap()) : nullptr;
 }
 
-// A new QQmlError that the caller owns, or null when the variant holds none.
+// A new copy of the Qt value that the caller owns, or null when the variant holds none.
 RALNOMEX_EXPORT void* ralnomex_net_variant_getQtObject(void* container)
 {
     const QVariant& value = variant(container);
-    return variantType(value) == QtObject ? qtObject(new QQmlError(value.value<QQmlError>()), QQmlErrorObject) : nullptr;
+    switch (qtObjectType(value))
+    {
+    case QQmlErrorObject:
+        return qtObject(new QQmlError(value.value<QQmlError>()), QQmlErrorObject);
+    case QAudioDeviceInfoObject:
+        return qtObject(new QAudioDeviceInfo(value.value<QAudioDeviceInfo>()), QAudioDeviceInfoObject);
+    case QAudioBufferObject:
+        return qtObject(new QAudioBuffer(value.value<QAudioBuffer>()), QAudioBufferObject);
+    default:
+        return nullptr;
+    }
 }
 
 static QVariantList& list(void* container)

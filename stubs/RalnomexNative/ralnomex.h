@@ -41,7 +41,9 @@ inline QVariant variantOf(void* variant)
 enum QtObjectType
 {
     QUrlObject = 1,
-    QQmlErrorObject = 2
+    QQmlErrorObject = 2,
+    QAudioDeviceInfoObject = 3,
+    QAudioBufferObject = 4
 };
 
 Q_DECLARE_METATYPE(QQmlError)

@@ -6,8 +6,10 @@ using Xunit;
 
 namespace Ralnomex.Tests;
 
-public class DBusTests(SessionBus bus) : IClassFixture<SessionBus>
+public class DBusTests
 {
+    private readonly SessionBus _bus = SessionBus.Instance;
+
     /// <summary>
     /// The bus daemon's own interface, whose replies the tests read.
     /// </summary>
@@ -45,11 +47,11 @@ public class DBusTests(SessionBus bus) : IClassFixture<SessionBus>
         using var browserUi = new BrowserUi();
 
         browser.OpenUrl("https://example.com/page");
-        Assert.Equal("openUrl https://example.com/page", bus.ReadServiceLine());
+        Assert.Equal("openUrl https://example.com/page", _bus.ReadServiceLine());
         browserUi.OpenSettings();
-        Assert.Equal("ui openSettings", bus.ReadServiceLine());
+        Assert.Equal("ui openSettings", _bus.ReadServiceLine());
         browserUi.ActivateNewTabView();
-        Assert.Equal("ui activateNewTabView", bus.ReadServiceLine());
+        Assert.Equal("ui activateNewTabView", _bus.ReadServiceLine());
     });
 
     [Fact]

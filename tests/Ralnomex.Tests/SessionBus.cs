@@ -1,18 +1,29 @@
 using System.Diagnostics;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 namespace Ralnomex.Tests;
 
 /// <summary>
-/// A private session bus for the DBus tests, with the stand-in OS services on it
-/// (stubs/ralnomex-dbus-services). Qt connects to it through DBUS_SESSION_BUS_ADDRESS.
+/// A private session bus for the tests, with the stand-in OS services on it
+/// (stubs/ralnomex-dbus-services). Qt connects to it through DBUS_SESSION_BUS_ADDRESS, once, on
+/// its first use of the bus by any test, so the bus starts with the test run and ends with it.
 /// </summary>
 public sealed class SessionBus : IDisposable
 {
     private readonly Process _daemon;
     private readonly Process _services;
 
-    public SessionBus()
+    public static SessionBus Instance { get; private set; } = null!;
+
+    [ModuleInitializer]
+    internal static void Start()
+    {
+        Instance = new SessionBus();
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => Instance.Dispose();
+    }
+
+    private SessionBus()
     {
         _daemon = Process.Start(new ProcessStartInfo("dbus-daemon", "--session --nofork --print-address") { RedirectStandardOutput = true })!;
         var address = _daemon.StandardOutput.ReadLine()!;

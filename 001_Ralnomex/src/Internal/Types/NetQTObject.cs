@@ -1,5 +1,6 @@
 using System;
 using Ralnomex.Qt.Core;
+using Ralnomex.Qt.Multimedia;
 
 namespace Ralnomex.Internal.Types
 {
@@ -15,8 +16,8 @@ namespace Ralnomex.Internal.Types
         }
 
         /// <summary>
-        /// Wraps a container by the type id that the native side reports: 1 QUrl, 2 QQmlError.
-        /// Returns null for IntPtr.Zero and for any other id.
+        /// Wraps a container by the type id that the native side reports: 1 QUrl, 2 QQmlError,
+        /// 3 QAudioDeviceInfo, 4 QAudioBuffer. Returns null for IntPtr.Zero and for any other id.
         /// </summary>
         internal static object CreateQTObject(IntPtr container, bool ownsContainer)
         {
@@ -29,6 +30,8 @@ namespace Ralnomex.Internal.Types
             {
                 case 1: return new QUrl(container, ownsContainer);
                 case 2: return new QQmlError(container, ownsContainer);
+                case 3: return new QAudioDeviceInfo(container, ownsContainer);
+                case 4: return new QAudioBuffer(container, ownsContainer);
                 default: return null;
             }
         }

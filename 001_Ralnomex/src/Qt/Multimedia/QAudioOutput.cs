@@ -128,6 +128,6 @@ namespace Ralnomex.Qt.Multimedia
         /// </summary>
         /// <returns>The IO device used to write audio data for playback to the audio output</returns>
         public QIODevice Start()
-            => new QIODevice(QAudioOutputInterop.StartFunc(Container), true);
+            => new QIODevice(QAudioOutputInterop.StartFunc(Container), false);
     }
 }

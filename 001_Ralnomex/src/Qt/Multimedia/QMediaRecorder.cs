@@ -171,7 +171,7 @@ namespace Ralnomex.Qt.Multimedia
             get
             {
                 var ptr = QMediaRecorderInterop.MediaObject(base.Container);
-                return ptr != IntPtr.Zero ? new QMediaObject(ptr, true) : null;
+                return ptr != IntPtr.Zero ? new QMediaObject(ptr, false) : null;
             }
         }
 

@@ -38,19 +38,15 @@ namespace Ralnomex.Qt.Multimedia
             Infinite = -1
         }
 
-        /// <summary>
-        /// Reads and writes through the sound effect interop calls even though this object comes
-        /// from the sound constructor.
-        /// </summary>
         public int Loops
         {
             get
             {
-                return QSoundEffectInterop.Loops(base.Container);
+                return QSoundInterop.Loops(base.Container);
             }
             set
             {
-                QSoundEffectInterop.SetLoops(base.Container, value);
+                QSoundInterop.SetLoops(base.Container, value);
             }
         }
 
