@@ -5,7 +5,10 @@
 
 #include <QAudioBuffer>
 #include <QAudioDeviceInfo>
+#include <QHash>
 #include <QJSValue>
+#include <QNetworkConfiguration>
+#include <QNetworkInterface>
 #include <QObject>
 #include <QVariantList>
 #include <QVariantMap>
@@ -39,13 +42,21 @@ QVariant plainVariant(const QVariant& value)
 // The Qt values without a QObject that managed code gets as their own wrappers, by variant type.
 static QtObjectType qtObjectType(const QVariant& value)
 {
-    if (value.userType() == qMetaTypeId<QQmlError>())
-        return QQmlErrorObject;
-    if (value.userType() == qMetaTypeId<QAudioDeviceInfo>())
-        return QAudioDeviceInfoObject;
-    if (value.userType() == qMetaTypeId<QAudioBuffer>())
-        return QAudioBufferObject;
-    return QtObjectType();
+    static const QHash<int, QtObjectType> types{
+        {qMetaTypeId<QQmlError>(), QQmlErrorObject},
+        {qMetaTypeId<QAudioDeviceInfo>(), QAudioDeviceInfoObject},
+        {qMetaTypeId<QAudioBuffer>(), QAudioBufferObject},
+        {qMetaTypeId<QNetworkInterface>(), QNetworkInterfaceObject},
+        {qMetaTypeId<QNetworkAddressEntry>(), QNetworkAddressEntryObject},
+        {qMetaTypeId<QNetworkConfiguration>(), QNetworkConfigurationObject},
+    };
+    return types.value(value.userType());
+}
+
+template <typename T>
+static void* copy(const QVariant& value, QtObjectType type)
+{
+    return qtObject(new T(value.value<T>()), type);
 }
 
 static int variantType(const QVariant& value)
@@ -221,11 +232,17 @@ RALNOMEX_EXPORT void* ralnomex_net_variant_getQtObject(void* container)
     switch (qtObjectType(value))
     {
     case QQmlErrorObject:
-        return qtObject(new QQmlError(value.value<QQmlError>()), QQmlErrorObject);
+        return copy<QQmlError>(value, QQmlErrorObject);
     case QAudioDeviceInfoObject:
-        return qtObject(new QAudioDeviceInfo(value.value<QAudioDeviceInfo>()), QAudioDeviceInfoObject);
+        return copy<QAudioDeviceInfo>(value, QAudioDeviceInfoObject);
     case QAudioBufferObject:
-        return qtObject(new QAudioBuffer(value.value<QAudioBuffer>()), QAudioBufferObject);
+        return copy<QAudioBuffer>(value, QAudioBufferObject);
+    case QNetworkInterfaceObject:
+        return copy<QNetworkInterface>(value, QNetworkInterfaceObject);
+    case QNetworkAddressEntryObject:
+        return copy<QNetworkAddressEntry>(value, QNetworkAddressEntryObject);
+    case QNetworkConfigurationObject:
+        return copy<QNetworkConfiguration>(value, QNetworkConfigurationObject);
     default:
         return nullptr;
     }

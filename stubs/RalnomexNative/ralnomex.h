@@ -43,7 +43,10 @@ enum QtObjectType
     QUrlObject = 1,
     QQmlErrorObject = 2,
     QAudioDeviceInfoObject = 3,
-    QAudioBufferObject = 4
+    QAudioBufferObject = 4,
+    QNetworkInterfaceObject = 5,
+    QNetworkAddressEntryObject = 6,
+    QNetworkConfigurationObject = 7
 };
 
 Q_DECLARE_METATYPE(QQmlError)

@@ -1,6 +1,7 @@
 using System;
 using Ralnomex.Qt.Core;
 using Ralnomex.Qt.Multimedia;
+using Ralnomex.Qt.Network;
 
 namespace Ralnomex.Internal.Types
 {
@@ -17,7 +18,8 @@ namespace Ralnomex.Internal.Types
 
         /// <summary>
         /// Wraps a container by the type id that the native side reports: 1 QUrl, 2 QQmlError,
-        /// 3 QAudioDeviceInfo, 4 QAudioBuffer. Returns null for IntPtr.Zero and for any other id.
+        /// 3 QAudioDeviceInfo, 4 QAudioBuffer, 5 QNetworkInterface, 6 QNetworkAddressEntry,
+        /// 7 QNetworkConfiguration. Returns null for IntPtr.Zero and for any other id.
         /// </summary>
         internal static object CreateQTObject(IntPtr container, bool ownsContainer)
         {
@@ -32,6 +34,9 @@ namespace Ralnomex.Internal.Types
                 case 2: return new QQmlError(container, ownsContainer);
                 case 3: return new QAudioDeviceInfo(container, ownsContainer);
                 case 4: return new QAudioBuffer(container, ownsContainer);
+                case 5: return new QNetworkInterface(container, ownsContainer);
+                case 6: return new QNetworkAddressEntry(container, ownsContainer);
+                case 7: return new QNetworkConfiguration(container, ownsContainer);
                 default: return null;
             }
         }
