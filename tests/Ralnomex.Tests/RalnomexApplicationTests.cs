@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using Microsoft.Extensions.DependencyInjection;
 using Ralnomex.Aurora;
+using Ralnomex.Devices;
 using Ralnomex.Hosting;
 using Ralnomex.Qt.Core;
 using Xunit;
@@ -13,13 +14,21 @@ public class RalnomexApplicationTests
 {
     private static readonly List<string> _events = new();
     private static string _mainQml = "";
+    private static IDeviceInfo? _deviceInfo;
+    private static readonly DevicesTheme _theme = new();
 
     private class TestApp : Application
     {
         public override string OrganizationName => "org.ralnomex.tests";
         public override string ApplicationName => "run";
         public override string MainQml => _mainQml;
-        public override void OnStart() => _events.Add("app start");
+        public override void OnStart()
+        {
+            _events.Add("app start");
+            _deviceInfo = PlatformApplication.Current.Services.GetRequiredService<IDeviceInfo>();
+            _theme.SystemThemeChanged += (_, e) => _events.Add($"system theme {e.Kind}");
+        }
+
         public override void OnActivate() => _events.Add("app activate");
         public override void OnQuit() => _events.Add("app quit");
     }
@@ -72,7 +81,9 @@ public class RalnomexApplicationTests
         var exitCode = new TestApplication().Run([]);
 
         Assert.Equal(3, exitCode);
-        Assert.Equal(["initialize", "host start", "app start", "host activate", "app activate", "app quit", "host quit"], _events);
+        Assert.Equal(["initialize", "host start", "app start", "host activate", "system theme Light", "app activate", "app quit", "host quit"], _events);
+        // The offscreen screen measures 8 by 6 inches, which makes a tablet.
+        Assert.Equal((DevicePlatform.Aurora, DeviceIdiom.Tablet), (_deviceInfo!.Platform, _deviceInfo.Idiom));
         Assert.Same(typeof(TestApp), PlatformApplication.Current.Application.GetType());
 
         // The names reach Qt, where a default settings object reads them.
