@@ -29,6 +29,32 @@ public static class Qml
     }
 
     /// <summary>
+    /// Registers T as a QML type named after the class, with the signals that its type info
+    /// declares; returns the QML type id.
+    /// </summary>
+    public static int RegisterType<T>(string uri, int versionMajor, int versionMinor)
+    {
+        return QQmlEngine.RegisterType(NetTypeManager.GetTypeInfo(typeof(T)), uri, typeof(T).Name, versionMajor, versionMinor);
+    }
+
+    /// <summary>
+    /// Like RegisterType, for a type that QML may name but not create; creating it gives the
+    /// message as the error.
+    /// </summary>
+    public static int RegisterUncreatableType<T>(string uri, int versionMajor, int versionMinor, string message)
+    {
+        return QQmlEngine.RegisterUncreatableType(NetTypeManager.GetTypeInfo(typeof(T)), uri, typeof(T).Name, message, versionMajor, versionMinor);
+    }
+
+    /// <summary>
+    /// Like RegisterType, for a type of which QML shares one object.
+    /// </summary>
+    public static int RegisterSingletonType<T>(string uri, int versionMajor, int versionMinor)
+    {
+        return QQmlEngine.RegisterSingletonType(NetTypeManager.GetTypeInfo(typeof(T)), typeof(T).Name, uri, versionMajor, versionMinor);
+    }
+
+    /// <summary>
     /// Registers T as a QML type named after the class; each item that QML creates of it gets a
     /// new T, whose Paint paints the item.
     /// </summary>

@@ -9,8 +9,10 @@
 #include <QObject>
 #include <QString>
 #include <QVariant>
+#include <QVector>
 
 #include <cstdint>
+#include <list>
 
 #define RALNOMEX_EXPORT extern "C" Q_DECL_EXPORT
 
@@ -58,10 +60,21 @@ void* qtObject(void* container, QtObjectType type);
 // The object id of the .NET object behind a Qt object that QML created of a .NET type, or 0.
 uint64_t netObjectId(QObject* object);
 
-// A .NET type, by the name that managed code creates its objects by. Kept for the process.
+// A signal that a .NET type declares; a notify signal names its property.
+struct NetSignalInfo
+{
+    QString name;
+    QString propertyName;
+    QVector<int32_t> parameters;
+    bool useDelegates;
+};
+
+// A .NET type, by the name that managed code creates its objects by, with the signals that it
+// declares. Kept for the process.
 struct NetTypeInfo
 {
     QString name;
+    std::list<NetSignalInfo> signalInfos;
 };
 
 // A .NET object that native code refers to.

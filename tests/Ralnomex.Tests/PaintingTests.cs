@@ -21,6 +21,11 @@ public class PaintingTests
     {
         public (float Width, float Height) PaintedSize { get; private set; }
 
+        public bool MadeByFactory { get; private set; }
+
+        [ZephyrConstructor]
+        private static Marker Create() => new() { MadeByFactory = true };
+
         public override void Paint(QPainter painter)
         {
             PaintedSize = (Width, Height);
@@ -139,6 +144,7 @@ public class PaintingTests
         var marker = LoadItem<Marker>(application, "Ralnomex.Tests", "Marker { id: child; width: 40; height: 30 }");
 
         using var image = marker.PaintToImage();
+        Assert.True(marker.MadeByFactory);
         Assert.Equal((40f, 30f), marker.PaintedSize);
         Assert.Equal((40, 30), (image.Width, image.Height));
         Assert.Equal(Blue, image.Pixel(20, 15));

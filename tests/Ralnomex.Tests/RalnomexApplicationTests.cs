@@ -74,11 +74,12 @@ public class RalnomexApplicationTests
             import QtQuick.Window 2.0
             Window {
                 visible: true
-                Timer { interval: 200; running: true; onTriggered: Qt.exit(3) }
+                Timer { interval: 200; running: true; onTriggered: Qt.exit(typeof colors === "object" ? 3 : 4) }
             }
             """);
 
         var exitCode = new TestApplication().Run([]);
+        // 3 also says that QML sees the context property "colors".
 
         Assert.Equal(3, exitCode);
         Assert.Equal(["initialize", "host start", "app start", "host activate", "system theme Light", "app activate", "app quit", "host quit"], _events);

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using Ralnomex.Internal.Types;
 
 namespace Ralnomex.Internal
 {
@@ -26,6 +29,41 @@ namespace Ralnomex.Internal
                 {
                     _qmlInteropBehaviors[index] = behavior;
                 }
+            }
+        }
+
+        public static void OnNetTypeInfoCreated(NetTypeInfo netTypeInfo, Type forType)
+        {
+            foreach (var behavior in ApplicableFor(forType))
+            {
+                behavior.OnNetTypeInfoCreated(netTypeInfo, forType);
+            }
+        }
+
+        public static void OnObjectEntersNative(object instance, ulong objectId)
+        {
+            foreach (var behavior in ApplicableFor(instance.GetType()))
+            {
+                behavior.OnObjectEntersNative(instance, objectId);
+            }
+        }
+
+        public static void OnObjectLeavesNative(object instance, ulong objectId)
+        {
+            foreach (var behavior in ApplicableFor(instance.GetType()))
+            {
+                behavior.OnObjectLeavesNative(instance, objectId);
+            }
+        }
+
+        /// <summary>
+        /// The registered behaviors that apply to the type, highest priority first.
+        /// </summary>
+        private static List<IQmlInteropBehavior> ApplicableFor(Type type)
+        {
+            lock (_qmlInteropBehaviors)
+            {
+                return _qmlInteropBehaviors.Where(behavior => behavior.IsApplicableFor(type)).OrderByDescending(behavior => behavior.Priority).ToList();
             }
         }
     }

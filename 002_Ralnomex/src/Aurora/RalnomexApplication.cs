@@ -95,6 +95,7 @@ public abstract class RalnomexApplication : IPlatformApplication
 		OnStart(auroraApplication, args);
 		
 		_application.OnStart();
+		ContextPropertyAttribute.Init(engine.SetContextProperty);
 		auroraApplication.Load(_application.MainQml);
 		
 		// Blocks until the event loop ends; everything below is shutdown.

@@ -1,4 +1,5 @@
 using System;
+using Ralnomex.Internal.Qml;
 
 namespace Ralnomex.Internal.Types
 {
@@ -10,6 +11,23 @@ namespace Ralnomex.Internal.Types
     {
         internal NetTypeInfo(IntPtr container) : base(container, false)
         {
+        }
+
+        /// <summary>
+        /// Declares a signal of the type, which the native side keeps with it; a notify signal
+        /// names its property.
+        /// </summary>
+        internal void AddSignal(string name, string propertyName = null, bool useDelegates = false, params NetVariantType[] parameters)
+        {
+            var signal = NetSignalInfoInterop.Constructor(Container, name, (byte)(useDelegates ? 1 : 0));
+            if (propertyName != null)
+            {
+                NetSignalInfoInterop.SetPropertyName(signal, propertyName);
+            }
+            foreach (var parameter in parameters)
+            {
+                NetSignalInfoInterop.AddParameter(signal, parameter);
+            }
         }
     }
 }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security;
 
@@ -30,7 +33,8 @@ namespace Ralnomex.Internal.Types
 
     /// <summary>
     /// Hands native code the .NET types it creates objects of, and creates those objects when it
-    /// asks. A created object stays in the ObjectIdReferenceTracker under its object id.
+    /// asks. A created object stays in the ObjectIdReferenceTracker under its object id. A type's
+    /// signals are declared on its type info when the type is first asked for.
     /// </summary>
     internal static class NetTypeManager
     {
@@ -40,6 +44,8 @@ namespace Ralnomex.Internal.Types
 
         // Kept in a static field so the delegate stays alive while native code may call it.
         private static CreateObjectDel _createObject;
+
+        private static readonly Dictionary<Type, NetTypeInfo> _typeInfos = new Dictionary<Type, NetTypeInfo>();
 
         internal static NetTypeInfo GetTypeInfo(Type type)
         {
@@ -53,13 +59,45 @@ namespace Ralnomex.Internal.Types
                 NetTypeManagerCallbacksInterop.SetCallbacks(ref callbacks);
             }
 
-            return new NetTypeInfo(NetTypeManagerInterop.GetTypeInfo(type.AssemblyQualifiedName));
+            lock (_typeInfos)
+            {
+                if (!_typeInfos.TryGetValue(type, out var typeInfo))
+                {
+                    typeInfo = new NetTypeInfo(NetTypeManagerInterop.GetTypeInfo(type.AssemblyQualifiedName));
+                    AddSignals(typeInfo, type);
+                    InteropBehaviors.OnNetTypeInfoCreated(typeInfo, type);
+                    _typeInfos[type] = typeInfo;
+                }
+                return typeInfo;
+            }
+        }
+
+        /// <summary>
+        /// The signals of the type's Signal attributes, the notify signals that its properties
+        /// name with NotifySignal attributes and the change signals of its Zephyr properties.
+        /// </summary>
+        private static void AddSignals(NetTypeInfo typeInfo, Type type)
+        {
+            foreach (var signal in type.GetCustomAttributes<SignalAttribute>(true))
+            {
+                typeInfo.AddSignal(signal.Name, useDelegates: signal.UseDelegate, parameters: signal.Parameters);
+            }
+            foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetCustomAttribute<NotifySignalAttribute>() != null))
+            {
+                typeInfo.AddSignal(Signals.NotifySignalName(property), property.Name);
+            }
+            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Where(f => typeof(ZephyrPropertyBase).IsAssignableFrom(f.FieldType)))
+            {
+                var zephyrProperty = (ZephyrPropertyBase)field.GetValue(null);
+                typeInfo.AddSignal(Signals.ChangedSignalName(zephyrProperty.Name), zephyrProperty.Name);
+            }
         }
 
         [MonoPInvokeCallback(typeof(CreateObjectDel))]
         private static ulong CreateObject(string typeName)
         {
-            var obj = Activator.CreateInstance(Type.GetType(typeName, true));
+            var type = Type.GetType(typeName, true);
+            var obj = ZephyrConstructorAttribute.GetCreateMethod(type)?.Invoke(null, null) ?? Activator.CreateInstance(type);
             var objectId = obj.GetOrCreateTag();
             ObjectIdReferenceTracker.OnReferenceCreated(obj, objectId);
             return objectId;

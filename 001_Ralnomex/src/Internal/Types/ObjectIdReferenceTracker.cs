@@ -4,7 +4,8 @@ namespace Ralnomex.Internal.Types
 {
     /// <summary>
     /// Finds the managed object behind an object id that native code passes to a callback. An
-    /// object stays reachable from here from OnReferenceCreated until OnReferenceReleased.
+    /// object stays reachable from here from OnReferenceCreated until OnReferenceReleased, and
+    /// the interop behaviors hear of both.
     /// </summary>
     internal static class ObjectIdReferenceTracker
     {
@@ -12,12 +13,18 @@ namespace Ralnomex.Internal.Types
 
         public static void OnReferenceCreated(object obj, ulong objectId)
         {
-            _references[objectId] = obj;
+            if (_references.TryAdd(objectId, obj))
+            {
+                InteropBehaviors.OnObjectEntersNative(obj, objectId);
+            }
         }
 
         public static void OnReferenceReleased(ulong objectId)
         {
-            _references.TryRemove(objectId, out _);
+            if (_references.TryRemove(objectId, out var obj))
+            {
+                InteropBehaviors.OnObjectLeavesNative(obj, objectId);
+            }
         }
 
         public static bool TryGetObjectFor(ulong objectId, out object obj)
