@@ -39,13 +39,12 @@ internal static partial class BridgeLog
     }
 
     /// <summary>
-    /// The activated signals, as "name(arguments)", with the object id of each.
+    /// The activated signals, as "name(arguments)".
     /// </summary>
-    public static (ulong Id, string Signal)[] Signals(string[] lines) =>
-        lines.Select(line => SignalLine().Match(line)).Where(match => match.Success)
-             .Select(match => (ulong.Parse(match.Groups[1].Value), match.Groups[2].Value)).ToArray();
+    public static string[] Signals(string[] lines) =>
+        lines.Select(line => SignalLine().Match(line)).Where(match => match.Success).Select(match => match.Groups[1].Value).ToArray();
 
-    [GeneratedRegex(@"^ralnomex\.bridge: signal (\d+) (.*)$")]
+    [GeneratedRegex(@"^ralnomex\.bridge: signal \d+ (.*)$")]
     private static partial Regex SignalLine();
 
     [DllImport("libc.so.6")]

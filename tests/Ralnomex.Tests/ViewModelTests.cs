@@ -46,8 +46,6 @@ public class ViewModelTests
         public string Name => Impl.Name;
     }
 
-    private static string[] SignalsIn(string[] log) => BridgeLog.Signals(log).Select(signal => signal.Signal).ToArray();
-
     [Fact]
     public void ComputedPropertySignalsOnceWhenADependencyChanges()
     {
@@ -62,7 +60,7 @@ public class ViewModelTests
             sums.Title = "sum";
         });
 
-        Assert.Equal(["totalChanged()", "titleChanged()"], SignalsIn(log));
+        Assert.Equal(["totalChanged()", "titleChanged()"], BridgeLog.Signals(log));
         Assert.Equal(2, sums.Total);
         Assert.Equal("sum", sums.Title);
     }
@@ -82,7 +80,7 @@ public class ViewModelTests
         });
 
         Assert.Contains(log, line => line.Contains("registerType Ralnomex.Tests 1.0 PersonObject") && line.Contains("nameChanged"));
-        Assert.Equal(["nameChanged()"], SignalsIn(log));
+        Assert.Equal(["nameChanged()"], BridgeLog.Signals(log));
     }
 
     [Fact]
@@ -99,7 +97,7 @@ public class ViewModelTests
         });
         connection.UnregisterObject("/person");
 
-        Assert.Equal(["ageChanged()", "nameChanged()"], SignalsIn(log));
+        Assert.Equal(["ageChanged()", "nameChanged()"], BridgeLog.Signals(log));
     });
 
     [Fact]
@@ -126,7 +124,7 @@ public class ViewModelTests
                       NotifyCollectionChangedAction.Reset, NotifyCollectionChangedAction.Add], changes);
         Assert.Equal(["beginInsertRows(3, 3)", "endInsertRows()", "beginRemoveRows(0, 0)", "endRemoveRows()",
                       "beginMoveRows(0, 0, 3)", "endMoveRows()", "beginRemoveRows(0, 2)", "endRemoveRows()",
-                      "beginInsertRows(0, 0)", "endInsertRows()"], SignalsIn(log));
+                      "beginInsertRows(0, 0)", "endInsertRows()"], BridgeLog.Signals(log));
     }
 
     [Fact]
@@ -147,7 +145,7 @@ public class ViewModelTests
         Assert.Equal(["b"], model);
         Assert.Equal(["beginInsertRows(0, 0)", "endInsertRows()", "beginInsertRows(1, 1)", "endInsertRows()",
                       "beginInsertRows(1, 1)", "endInsertRows()", "dataChanged(0, 0)",
-                      "beginRemoveRows(2, 2)", "endRemoveRows()", "beginRemoveRows(0, 0)", "endRemoveRows()"], SignalsIn(log));
+                      "beginRemoveRows(2, 2)", "endRemoveRows()", "beginRemoveRows(0, 0)", "endRemoveRows()"], BridgeLog.Signals(log));
         Assert.Throws<ArgumentOutOfRangeException>(() => model.Insert(2, "z"));
     }
 

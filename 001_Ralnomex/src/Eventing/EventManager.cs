@@ -51,7 +51,7 @@ namespace Ralnomex.Eventing
             {
                 lock (_listeners)
                 {
-                    if (!Alive().Contains(listener))
+                    if (!_listeners.Any(reference => reference.TryGetTarget(out var target) && target == listener))
                     {
                         _listeners.Add(new WeakReference<IListener<TEventArgs>>(listener));
                     }
