@@ -107,6 +107,11 @@ RALNOMEX_EXPORT void ralnomex_qcoreapplication_executeInMainThread(void* handle,
 {
     static QPointer<Executor> executor;
     if (!executor)
-        executor = new Executor(QCoreApplication::instance());
+    {
+        // Made on the posting thread, it is moved to the application's thread to receive there.
+        executor = new Executor();
+        executor->moveToThread(QCoreApplication::instance()->thread());
+        executor->setParent(QCoreApplication::instance());
+    }
     QCoreApplication::postEvent(executor, new ExecuteEvent(handle), priority);
 }

@@ -471,9 +471,13 @@ RALNOMEX_EXPORT void ralnomex_qquickitem_setParentItem(void* container, void* pa
     item(container)->setParentItem(item(parent));
 }
 
+// A root object that is itself a window is its own window.
 RALNOMEX_EXPORT void* ralnomex_qquickitem_window(void* container)
 {
-    return item(container)->window();
+    QObject* object = static_cast<QObject*>(container);
+    if (QQuickItem* quickItem = qobject_cast<QQuickItem*>(object))
+        return quickItem->window();
+    return qobject_cast<QQuickWindow*>(object);
 }
 
 RALNOMEX_EXPORT void* ralnomex_qquickitem_childItems(void* container)

@@ -118,6 +118,24 @@ public class PaintingTests
     });
 
     [Fact]
+    public void CanvasHandsOnAStrokeAfterTwoSecondsWithoutContact() => QtThread.Run(() =>
+    {
+        DrawCanvasComponent.Register();
+        // A new application, so that the idle timer's thread is the first to post to it.
+        using var application = new AuroraApplication([]);
+        var canvas = LoadItem<DrawCanvasComponent>(application, "Ralnomex.Components", "DrawCanvasComponent { id: child; width: 200; height: 100 }");
+        var ended = 0;
+        canvas.OnEndDraw = (zone, drawings, changed) => ended += drawings.Count;
+        canvas.AddDrawZone(0, 0, 200, 100);
+        canvas.CurrentState = DrawCanvasComponent.State.Draw;
+        Assert.True(canvas.Pressed(20, 50));
+        canvas.PositionChanged(100, 50);
+        canvas.Released(100, 50);
+
+        Assert.True(QTest.QWaitFor(() => ended == 1, 6000));
+    });
+
+    [Fact]
     public void PopupPaintsItsBodyAndCorner() => QtThread.Run(() =>
     {
         PopupComponent.Register();

@@ -53,6 +53,20 @@ public class QWindowTests
     });
 
     [Fact]
+    public void MainWindowIsTheLoadedQmlWindow() => QtThread.Run(() =>
+    {
+        using var application = new AuroraApplication([]);
+        Assert.Null(QGuiApplication.MainWindow);
+
+        Assert.True(application.Load(QtThread.WriteQml("""
+            import QtQuick.Window 2.0
+            Window { title: "Notes"; width: 320; height: 200; visible: true }
+            """)));
+        using var window = QGuiApplication.MainWindow;
+        Assert.Equal(("Notes", 320, 200), (window.Title, window.Width, window.Height));
+    });
+
+    [Fact]
     public void DefaultSurfaceFormatIsSetAndReadBack()
     {
         using var original = QSurfaceFormat.DefaultFormat;
