@@ -29,11 +29,16 @@ RALNOMEX_EXPORT void* ralnomex_version()
 }
 
 // Returns the name of the default that this call replaces, or an empty string on the first call.
+// A name that Qt knows no language for, other than "C", is invalid: it returns an empty string and
+// leaves the default as it was.
 RALNOMEX_EXPORT void* ralnomex_qlocale_set_default_name(const char* name)
 {
     static bool defaultSet = false;
+    const QLocale locale(QString::fromUtf8(name));
+    if (locale.language() == QLocale::C && qstrcmp(name, "C") != 0)
+        return toUtf16(QString(QLatin1String("")));
     const QString previous = defaultSet ? QLocale().name() : QString(QLatin1String(""));
-    QLocale::setDefault(QLocale(QString::fromUtf8(name)));
+    QLocale::setDefault(locale);
     defaultSet = true;
     return toUtf16(previous);
 }

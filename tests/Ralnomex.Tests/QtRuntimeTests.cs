@@ -17,6 +17,7 @@ public class QtRuntimeTests
         Assert.Equal(new Version(1, 0, 0), GetVersion());
 
         Assert.Equal("", QLocale.SetDefault("pt_BR"));
+        Assert.Equal("", QLocale.SetDefault("qq_ZZ"));
         Assert.Equal("pt_BR", QLocale.SetDefault("C"));
     }
 }

@@ -19,7 +19,7 @@ namespace Ralnomex.Qt.Core
         /// </summary>
         public enum ApplicationAttribute
         {
-            AA_EnableHighDpiScaling = 13
+            AA_EnableHighDpiScaling = 20
         }
 
         private static QCoreApplicationCallbacksImpl _callbacks;
