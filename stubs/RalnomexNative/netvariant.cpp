@@ -63,6 +63,8 @@ static int variantType(const QVariant& value)
 {
     if (qtObjectType(value))
         return QtObject;
+    if (value.userType() == qMetaTypeId<NetReference>())
+        return Object;
 
     switch (value.userType())
     {
@@ -193,9 +195,19 @@ RALNOMEX_EXPORT void ralnomex_net_variant_setQObject(void* container, void* qObj
     variant(container) = QVariant::fromValue(static_cast<QObject*>(qObject));
 }
 
+RALNOMEX_EXPORT void ralnomex_net_variant_setNetReference(void* container, void* netReference)
+{
+    const auto* reference = static_cast<NetReference*>(netReference);
+    qCInfo(bridge) << "variant holds net instance" << reference->objectId;
+    variant(container) = QVariant::fromValue(*reference);
+}
+
 RALNOMEX_EXPORT uint64_t ralnomex_net_variant_getObjectId(void* container)
 {
-    return netObjectId(variant(container).value<QObject*>());
+    const QVariant& value = variant(container);
+    if (value.userType() == qMetaTypeId<NetReference>())
+        return value.value<NetReference>().objectId;
+    return netObjectId(value.value<QObject*>());
 }
 
 RALNOMEX_EXPORT void* ralnomex_net_variant_getQObject(void* container)

@@ -77,12 +77,13 @@ struct NetTypeInfo
     std::list<NetSignalInfo> signalInfos;
 };
 
-// A .NET object that native code refers to.
+// A .NET object that native code refers to; a variant holds one by value.
 struct NetReference
 {
     uint64_t objectId;
     const NetTypeInfo* type;
 };
+Q_DECLARE_METATYPE(NetReference)
 
 // What reaches the .NET type bridge, which the stand-in keeps as plain records; off unless
 // QT_LOGGING_RULES turns on "ralnomex.bridge.info".

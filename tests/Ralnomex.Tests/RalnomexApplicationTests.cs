@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.Extensions.DependencyInjection;
 using Ralnomex.Aurora;
@@ -16,6 +17,23 @@ public class RalnomexApplicationTests
     private static string _mainQml = "";
     private static IDeviceInfo? _deviceInfo;
     private static readonly DevicesTheme _theme = new();
+    private static object? _roomInQml;
+
+    /// <summary>
+    /// A view model of the app's own, which Run hands to QML as the context property "room".
+    /// </summary>
+    [ContextProperty]
+    public class Room : INotifyPropertyChanged
+    {
+        public static readonly Room Current = new();
+
+        public event PropertyChangedEventHandler? PropertyChanged;
+
+        public string Name => "hall";
+
+        [ContextProperty("room")]
+        private static Room GetCurrent() => Current;
+    }
 
     private class TestApp : Application
     {
@@ -49,11 +67,18 @@ public class RalnomexApplicationTests
             return builder.Build();
         }
 
-        protected override void OnStart(AuroraApplication auroraApplication, string[] args) => _events.Add("host start");
+        private AuroraApplication? _auroraApplication;
+
+        protected override void OnStart(AuroraApplication auroraApplication, string[] args)
+        {
+            _events.Add("host start");
+            _auroraApplication = auroraApplication;
+        }
 
         protected override void OnActivate()
         {
             _events.Add("host activate");
+            _roomInQml = _auroraApplication!.Engine.GetContextProperty("room");
             // The Silica colour scheme changes while the app runs.
             using var silicaTheme = new SilicaTheme();
             silicaTheme.ColorScheme = SilicaTheme.ColorSchemeEnum.DarkOnLight;
@@ -94,6 +119,9 @@ public class RalnomexApplicationTests
 
         // The app's dll map reached the native library resolver.
         Assert.StartsWith("1.", Marshal.PtrToStringAnsi(ZlibVersion()));
+
+        // The app's view model reached QML by reference.
+        Assert.Same(Room.Current, _roomInQml);
 
         // The system theme followed the Silica colour scheme.
         using var theme = new DevicesTheme();

@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Runtime.CompilerServices;
 using Ralnomex.Aurora;
-using Ralnomex.Qt.DBus;
 using Ralnomex.Qt.Qml;
 using Xunit;
 
@@ -52,6 +51,7 @@ public class ViewModelTests
         var sums = new Sums();
         var log = BridgeLog.Capture(() =>
         {
+            Assert.True(Qml.RegisterType<Sums>("Ralnomex.Tests", 1, 0) >= 0);
             Assert.Equal(0, sums.Total);
             Assert.Equal(0, sums.Total);
             sums.A = 2;
@@ -60,6 +60,9 @@ public class ViewModelTests
             sums.Title = "sum";
         });
 
+        // The registration declares each signal once, the Zephyr properties' too.
+        var declared = log.Single(line => line.Contains("registerType Ralnomex.Tests 1.0 Sums")).Split("signals: ")[1].Split(", ");
+        Assert.Equal(["aChanged", "bChanged", "otherChanged", "titleChanged", "totalChanged"], declared.Order());
         Assert.Equal(["totalChanged()", "titleChanged()"], BridgeLog.Signals(log));
         Assert.Equal(2, sums.Total);
         Assert.Equal("sum", sums.Title);
@@ -84,20 +87,24 @@ public class ViewModelTests
     }
 
     [Fact]
-    public void ViewModelInNativeHandsSignalsItsChangedProperties() => QtThread.Run(() =>
+    public void ContextPropertiesHandViewModelsAndListModelsToQmlByReference() => QtThread.Run(() =>
     {
         using var application = new AuroraApplication([]);
-        using var connection = QDBusConnection.SessionBus;
+        var engine = application.Engine;
         var person = new Person();
+        var names = new QMLListModel<string>();
         var log = BridgeLog.Capture(() =>
         {
-            Assert.True(connection.RegisterObject("/person", person));
+            engine.SetContextProperty("person", person);
+            engine.SetContextProperty("names", names);
             person.Age = 30;
             person.Name = "Ann";
+            names.Add("Ann");
         });
-        connection.UnregisterObject("/person");
 
-        Assert.Equal(["ageChanged()", "nameChanged()"], BridgeLog.Signals(log));
+        Assert.Same(person, engine.GetContextProperty("person"));
+        Assert.Same(names, engine.GetContextProperty("names"));
+        Assert.Equal(["ageChanged()", "nameChanged()", "beginInsertRows(0, 0)", "endInsertRows()", "countChanged()"], BridgeLog.Signals(log));
     });
 
     [Fact]

@@ -16,8 +16,9 @@ namespace Ralnomex.Internal
     {
         /// <summary>
         /// An enum goes in as its int value, a string-keyed dictionary as a map and any other
-        /// sequence as a list. Null leaves the variant as it is; other types throw
-        /// NotSupportedException.
+        /// sequence as a list. Null leaves the variant as it is. A view model, list models
+        /// included, and any other object go in as a reference to the object, which so enters
+        /// native hands.
         /// </summary>
         public static void PackValue(object source, NetVariant destination)
         {
@@ -49,6 +50,9 @@ namespace Ralnomex.Internal
                 case QObject qObject:
                     NetVariantInterop.SetQObject(destination.Container, qObject.Container);
                     break;
+                case PropertyChangedObject:
+                    PackReference(source, destination);
+                    break;
                 case IDictionary<string, object> dictionary:
                     using (var map = NetVariantMap.FromDictionary(dictionary))
                     {
@@ -62,7 +66,16 @@ namespace Ralnomex.Internal
                     }
                     break;
                 default:
-                    throw new NotSupportedException($"Type {source.GetType()} can not be passed to native code");
+                    PackReference(source, destination);
+                    break;
+            }
+        }
+
+        private static void PackReference(object source, NetVariant destination)
+        {
+            using (var reference = NetReference.CreateForObject(source, true))
+            {
+                NetVariantInterop.SetNetReference(destination.Container, reference.Container);
             }
         }
 

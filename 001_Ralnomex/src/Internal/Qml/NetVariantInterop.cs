@@ -99,6 +99,14 @@ namespace Ralnomex.Internal.Qml
         // void ralnomex_net_variant_setQObject(void* variant, void* qobject);
         internal extern static void SetQObject(IntPtr variant, IntPtr qObject);
 
+        /// <summary>
+        /// The variant keeps a copy of the reference, so it holds the .NET object by its object id.
+        /// </summary>
+        [DllImport("RalnomexNative", EntryPoint = "ralnomex_net_variant_setNetReference")]
+        [SuppressUnmanagedCodeSecurity]
+        // void ralnomex_net_variant_setNetReference(void* variant, void* netReference);
+        internal extern static void SetNetReference(IntPtr variant, IntPtr netReference);
+
         [DllImport("RalnomexNative", EntryPoint = "ralnomex_net_variant_getQObject")]
         [SuppressUnmanagedCodeSecurity]
         // void* ralnomex_net_variant_getQObject(void* variant);

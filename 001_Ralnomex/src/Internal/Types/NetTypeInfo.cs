@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Ralnomex.Internal.Qml;
 
 namespace Ralnomex.Internal.Types
@@ -9,16 +10,22 @@ namespace Ralnomex.Internal.Types
     /// </summary>
     internal class NetTypeInfo : BaseDisposable
     {
+        private readonly HashSet<string> _signalNames = new HashSet<string>();
+
         internal NetTypeInfo(IntPtr container) : base(container, false)
         {
         }
 
         /// <summary>
         /// Declares a signal of the type, which the native side keeps with it; a notify signal
-        /// names its property.
+        /// names its property. A name that the type already declares is declared once.
         /// </summary>
         internal void AddSignal(string name, string propertyName = null, bool useDelegates = false, params NetVariantType[] parameters)
         {
+            if (!_signalNames.Add(name))
+            {
+                return;
+            }
             var signal = NetSignalInfoInterop.Constructor(Container, name, (byte)(useDelegates ? 1 : 0));
             if (propertyName != null)
             {
