@@ -1,7 +1,8 @@
 // Stand-in for the maker's RalnomexNative library: the device services, kept as plain state in
 // memory. Every theme object and every device configuration that this library hands out reads and
 // writes the same state, and each of them signals its changes. The device's own profile, its size,
-// DPI and orientation, comes from the primary QScreen; the device counts as a phone. A device
+// DPI and orientation, comes from the primary QScreen, and so does its idiom: a tablet when the
+// Silica screen's size category is large or more, else a phone. A device
 // profile or insets object handed to managed code is a copy, which the configuration takes over
 // when it is set as its profile.
 #include "ralnomex.h"
@@ -249,7 +250,8 @@ static int32_t screenOrientation()
 struct Configuration
 {
     Profile profile;
-    int32_t deviceIdiom = 0;
+    // A tablet from a large screen up, as the Silica screen's size category says.
+    int32_t deviceIdiom = ralnomex_silica_screen_sizeCategory(nullptr) >= 2 ? 1 : 0;
     int32_t deviceOrientation = screenOrientation();
     float zoom = 1, dpi = screen() ? static_cast<float>(screen()->physicalDotsPerInch()) : 0, applicationZoom = 1;
     bool touchZones = false, aspectRatioOrientation = false;

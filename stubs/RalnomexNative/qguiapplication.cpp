@@ -14,7 +14,10 @@ static QQmlApplicationEngine* applicationEngine = nullptr;
 static QQmlApplicationEngine* engine()
 {
     if (!applicationEngine)
+    {
         applicationEngine = new QQmlApplicationEngine();
+        addStandInImportPath(applicationEngine);
+    }
     return applicationEngine;
 }
 

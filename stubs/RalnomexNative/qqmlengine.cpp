@@ -12,6 +12,8 @@
 #include <QUrl>
 #include <QVariantList>
 
+#include <dlfcn.h>
+
 static QQmlEngine* engine(void* container)
 {
     return static_cast<QQmlEngine*>(container);
@@ -22,13 +24,24 @@ static QUrl& url(void* container)
     return *static_cast<QUrl*>(container);
 }
 
+// The build copies stubs/qml (Sailfish.Share) to qml/ beside this library, as the phone OS has
+// that module on every app's import path.
+void addStandInImportPath(QQmlEngine* engine)
+{
+    Dl_info info;
+    if (dladdr(reinterpret_cast<void*>(&addStandInImportPath), &info) && info.dli_fname)
+        engine->addImportPath(QFileInfo(QString::fromLocal8Bit(info.dli_fname)).absolutePath() + QStringLiteral("/qml"));
+}
+
 // An existing engine is taken as it is; type 0 makes a plain QQmlEngine, any other type a
 // QQmlApplicationEngine.
 RALNOMEX_EXPORT void* ralnomex_qqmlengine_constructor(void* existingEngine, int32_t type)
 {
     if (existingEngine)
         return existingEngine;
-    return type == 0 ? new QQmlEngine() : new QQmlApplicationEngine();
+    QQmlEngine* created = type == 0 ? new QQmlEngine() : new QQmlApplicationEngine();
+    addStandInImportPath(created);
+    return created;
 }
 
 RALNOMEX_EXPORT void ralnomex_qqmlengine_addImportPath(void* container, const char16_t* path)

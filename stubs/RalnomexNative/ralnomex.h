@@ -14,6 +14,8 @@
 #include <cstdint>
 #include <list>
 
+class QQmlEngine;
+
 #define RALNOMEX_EXPORT extern "C" Q_DECL_EXPORT
 
 QString fromUtf16(const char16_t* text);
@@ -56,6 +58,13 @@ Q_DECLARE_METATYPE(QQmlError)
 // Notes the type of a value container handed to managed code, for ralnomex_net_qtobject_typeId,
 // and returns the container.
 void* qtObject(void* container, QtObjectType type);
+
+// Ralnomex.Silica.Screen.SizeCategoryEnum of the primary screen (silica.cpp).
+RALNOMEX_EXPORT int32_t ralnomex_silica_screen_sizeCategory(void*);
+
+// Adds the folder of the stand-in's QML modules (qml/ beside this library) to the engine's import
+// path (qqmlengine.cpp).
+void addStandInImportPath(QQmlEngine* engine);
 
 // The object id of the .NET object behind a Qt object that QML created of a .NET type, or 0.
 uint64_t netObjectId(QObject* object);

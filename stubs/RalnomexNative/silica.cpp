@@ -1,7 +1,7 @@
 // Stand-in for the maker's RalnomexNative library: the Silica services of the Aurora phone OS,
 // plain. Notifications live in memory: publishing gives a notification the next id, or keeps the
-// id it replaces while that one is shown, and closing forgets it and signals closed(Closed). Display
-// blanking keeps its flag in memory, and the display counts as on. The Silica screen answers from
+// id it replaces while that one is shown, and closing forgets it and signals closed(Closed). Each
+// display blanking object keeps its request in memory, and the display counts as on. The Silica screen answers from
 // the primary QScreen: its shorter side is the width, as on a phone held upright.
 #include "ralnomex.h"
 
@@ -198,30 +198,33 @@ RALNOMEX_EXPORT void* ralnomex_notification_remoteAction(const char16_t* name, c
     });
 }
 
+// Each object keeps its own request; the display stays on while any of them prevents blanking.
 class DisplayBlanking : public QObject
 {
     Q_OBJECT
+    Q_PROPERTY(bool preventBlanking MEMBER preventBlanking NOTIFY preventBlankingChanged)
 
 public:
     using QObject::QObject;
-    static bool preventBlanking;
-};
+    bool preventBlanking = false;
 
-bool DisplayBlanking::preventBlanking = false;
+signals:
+    void preventBlankingChanged();
+};
 
 RALNOMEX_EXPORT void* ralnomex_displayblanking_instance(void* parent)
 {
     return new DisplayBlanking(static_cast<QObject*>(parent));
 }
 
-RALNOMEX_EXPORT int32_t ralnomex_displayblanking_preventBlanking(void*)
+RALNOMEX_EXPORT int32_t ralnomex_displayblanking_preventBlanking(void* container)
 {
-    return toBool(DisplayBlanking::preventBlanking);
+    return toBool(static_cast<DisplayBlanking*>(container)->preventBlanking);
 }
 
-RALNOMEX_EXPORT void ralnomex_displayblanking_setPreventBlanking(void*, uint8_t preventBlanking)
+RALNOMEX_EXPORT void ralnomex_displayblanking_setPreventBlanking(void* container, uint8_t preventBlanking)
 {
-    DisplayBlanking::preventBlanking = preventBlanking != 0;
+    static_cast<DisplayBlanking*>(container)->setProperty("preventBlanking", preventBlanking != 0);
 }
 
 // Ralnomex.Silica.DisplayBlanking.StatusEnum: 3 on.

@@ -16,6 +16,7 @@ public class RalnomexApplicationTests
     private static readonly List<string> _events = new();
     private static string _mainQml = "";
     private static IDeviceInfo? _deviceInfo;
+    private static DisplayInfo.IdiomEnum _displayIdiom;
     private static readonly DevicesTheme _theme = new();
     private static object? _roomInQml;
 
@@ -44,6 +45,8 @@ public class RalnomexApplicationTests
         {
             _events.Add("app start");
             _deviceInfo = PlatformApplication.Current.Services.GetRequiredService<IDeviceInfo>();
+            using var displayInfo = new DisplayInfo();
+            _displayIdiom = displayInfo.DeviceIdiom;
             _theme.SystemThemeChanged += (_, e) => _events.Add($"system theme {e.Kind}");
         }
 
@@ -108,8 +111,10 @@ public class RalnomexApplicationTests
 
         Assert.Equal(3, exitCode);
         Assert.Equal(["initialize", "host start", "app start", "host activate", "system theme Light", "app activate", "app quit", "host quit"], _events);
-        // The offscreen screen measures 8 by 6 inches, which makes a tablet.
+        // The offscreen screen measures 8 by 6 inches, which makes a tablet, for the device
+        // configuration too.
         Assert.Equal((DevicePlatform.Aurora, DeviceIdiom.Tablet), (_deviceInfo!.Platform, _deviceInfo.Idiom));
+        Assert.Equal(DisplayInfo.IdiomEnum.Tablet, _displayIdiom);
         Assert.Same(typeof(TestApp), PlatformApplication.Current.Application.GetType());
 
         // The names reach Qt, where a default settings object reads them.

@@ -46,16 +46,20 @@ public class SilicaTests
     });
 
     [Fact]
-    public void PreventingBlankingHoldsForEveryBlankingObject() => QtThread.Run(() =>
+    public void EachBlankingObjectKeepsItsOwnRequest() => QtThread.Run(() =>
     {
-        using var blanking = new DisplayBlanking();
-        using var other = new DisplayBlanking();
+        using var video = new DisplayBlanking();
+        using var map = new DisplayBlanking();
+        var mapChanges = 0;
+        using var changed = map.AttachSignal("preventBlankingChanged", _ => mapChanges++);
 
-        blanking.PreventBlanking = true;
-        Assert.True(other.PreventBlanking);
-        blanking.PreventBlanking = false;
-        Assert.False(other.PreventBlanking);
-        Assert.Equal(DisplayBlanking.StatusEnum.On, other.Status);
+        video.PreventBlanking = true;
+        Assert.False(map.PreventBlanking);
+        map.PreventBlanking = true;
+        video.PreventBlanking = false;
+        Assert.True(map.PreventBlanking);
+        Assert.Equal(1, mapChanges);
+        Assert.Equal(DisplayBlanking.StatusEnum.On, map.Status);
     });
 
     [Fact]
@@ -94,7 +98,6 @@ public class SilicaTests
     {
         using var application = new AuroraApplication([]);
         using var engine = new QQmlEngine();
-        engine.AddImportPath(Path.Combine(AppContext.BaseDirectory, "qml"));
 
         using var share = Share.Create();
         share.Title = "Photo";
