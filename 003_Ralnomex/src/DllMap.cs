@@ -20,6 +20,7 @@ internal class DllMap : IDllMapRegistrar
 {
     private static Dictionary<string, string>? mappedNames;
     private static readonly ConcurrentDictionary<string, IntPtr> nativeCache = new();
+    private static readonly HashSet<Assembly> resolvedAssemblies = new();
 
     public void Register(Assembly assembly, string? name = null, string? mappedName = null)
     {
@@ -28,13 +29,15 @@ internal class DllMap : IDllMapRegistrar
     
     internal static void RegisterAssembly(Assembly assembly, string? name = null, string? mappedName = null)
     {
-        // SetDllImportResolver throws if this assembly already has a resolver, so each assembly
-        // may be registered only once.
-        NativeLibrary.SetDllImportResolver(assembly, MapAndLoad);
+        // Each assembly gets its resolver and handler on its first registration.
+        if (resolvedAssemblies.Add(assembly))
+        {
+            NativeLibrary.SetDllImportResolver(assembly, MapAndLoad);
 
-        var assemblyLoadContext = AssemblyLoadContext.GetLoadContext(assembly);
-        if (assemblyLoadContext is not null)
-            assemblyLoadContext.ResolvingUnmanagedDll += ResolvingUnmanagedDll;
+            var assemblyLoadContext = AssemblyLoadContext.GetLoadContext(assembly);
+            if (assemblyLoadContext is not null)
+                assemblyLoadContext.ResolvingUnmanagedDll += ResolvingUnmanagedDll;
+        }
 
         // The entry assembly's map is read only on the first registration; later calls add only
         // their explicit name pair.

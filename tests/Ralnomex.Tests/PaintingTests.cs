@@ -152,6 +152,14 @@ public class PaintingTests
         // The pointer hangs below the body near its left end, where the body's bottom edge is at 80.
         Assert.Equal(Blue, image.Pixel(50, 85));
         Assert.Equal(0, image.Pixel(100, 85).A);
+
+        // A border reaches the item's right and bottom edges, as it reaches its top.
+        popup.CornerSide = PopupComponent.Side.None;
+        popup.BorderWidth = 4;
+        popup.BorderColor = Color.Red;
+        popup.BorderStyle = PopupComponent.BorderStyles.SolidLine;
+        using var bordered = popup.PaintToImage();
+        Assert.Equal([Red, Red, Red], new[] { bordered.Pixel(60, 1), bordered.Pixel(118, 50), bordered.Pixel(60, 98) });
     });
 
     [Fact]

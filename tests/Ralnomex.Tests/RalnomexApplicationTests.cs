@@ -65,7 +65,8 @@ public class RalnomexApplicationTests
         {
             var builder = RalnomexApp.CreateBuilder()
                 .UseRalnomexApp<TestApp>()
-                .ConfigureDllMaps(maps => maps.AddDllMap(typeof(RalnomexApplicationTests).Assembly));
+                .ConfigureDllMaps(maps => maps.AddDllMap(typeof(RalnomexApplicationTests).Assembly)
+                                              .AddDllMap(typeof(RalnomexApplicationTests).Assembly, "ralnomex-test-m", "libm.so.6"));
             builder.Services.AddSingleton<IRalnomexInitializeService, Initializer>();
             return builder.Build();
         }
@@ -93,6 +94,10 @@ public class RalnomexApplicationTests
     // Ralnomex.Tests.dll.dllmap maps this name to zlib.
     [DllImport("ralnomex-test-zlib", EntryPoint = "zlibVersion")]
     private static extern IntPtr ZlibVersion();
+
+    // The app's second map for this assembly maps this name to libm.
+    [DllImport("ralnomex-test-m", EntryPoint = "sqrt")]
+    private static extern double SquareRoot(double value);
 
     [Fact]
     public void RunLoadsTheMainQmlForwardsTheLifeCycleAndReturnsTheExitCode() => QtThread.Run(() =>
@@ -122,8 +127,9 @@ public class RalnomexApplicationTests
         Assert.Equal("org.ralnomex.tests", settings.OrganizationName);
         Assert.Equal("run", settings.ApplicationName);
 
-        // The app's dll map reached the native library resolver.
+        // Both of the app's dll maps for its assembly reached the native library resolver.
         Assert.StartsWith("1.", Marshal.PtrToStringAnsi(ZlibVersion()));
+        Assert.Equal(4, SquareRoot(16));
 
         // The app's view model reached QML by reference.
         Assert.Same(Room.Current, _roomInQml);

@@ -372,8 +372,8 @@ public class PopupComponent : QQuickPaintedItem, INotifyPropertyChanged
         // Qt strokes a pen centred on the path, so the outline starts half a border width in.
         float diffWidth = borderWidth / 2;
         float diffHeight = borderWidth / 2;
-        var width = Width - borderWidth * 2;
-        var height = Height - borderWidth * 2;
+        var width = Width - borderWidth;
+        var height = Height - borderWidth;
 
         // corner
         var leftOffset = _cornerOffset;

@@ -121,10 +121,6 @@ namespace Ralnomex.Qt.Gui
         /// Wrap an existing QSurfaceFormat
         /// </summary>
         internal QSurfaceFormat(nint container, bool ownsContainer = true) : base(container, ownsContainer) { }
-        /// <summary>
-        /// This destructor is given Container rather than the ptr argument it receives, unlike the
-        /// other wrappers in this file.
-        /// </summary>
         protected override void DisposeUnmanaged(nint ptr) => QSurfaceFormatInterop.Destructor(ptr);
 
         public int Samples
