@@ -2,9 +2,9 @@
 // memory. Every theme object and every device configuration that this library hands out reads and
 // writes the same state, and each of them signals its changes. The device's own profile, its size,
 // DPI and orientation, comes from the primary QScreen, and so does its idiom: a tablet when the
-// Silica screen's size category is large or more, else a phone. A device
-// profile or insets object handed to managed code is a copy, which the configuration takes over
-// when it is set as its profile.
+// Silica screen's size category is large or more, else a phone. A device profile or insets object
+// handed to managed code is a copy, which the configuration takes over when it is set as its
+// profile.
 #include "ralnomex.h"
 
 #include <QGuiApplication>

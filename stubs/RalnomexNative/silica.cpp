@@ -1,8 +1,9 @@
 // Stand-in for the maker's RalnomexNative library: the Silica services of the Aurora phone OS,
 // plain. Notifications live in memory: publishing gives a notification the next id, or keeps the
 // id it replaces while that one is shown, and closing forgets it and signals closed(Closed). Each
-// display blanking object keeps its request in memory, and the display counts as on. The Silica screen answers from
-// the primary QScreen: its shorter side is the width, as on a phone held upright.
+// display blanking object keeps its own request in memory, and the display counts as on. The
+// Silica screen answers from the primary QScreen: its shorter side is the width, as on a phone held
+// upright.
 #include "ralnomex.h"
 
 #include <QDateTime>
@@ -198,7 +199,6 @@ RALNOMEX_EXPORT void* ralnomex_notification_remoteAction(const char16_t* name, c
     });
 }
 
-// Each object keeps its own request; the display stays on while any of them prevents blanking.
 class DisplayBlanking : public QObject
 {
     Q_OBJECT

@@ -30,8 +30,6 @@ public class RalnomexApplicationTests
 
         public event PropertyChangedEventHandler? PropertyChanged;
 
-        public string Name => "hall";
-
         [ContextProperty("room")]
         private static Room GetCurrent() => Current;
     }
