@@ -42,19 +42,19 @@ namespace Ralnomex
             var types = GetAllContextPropertyTypes();
 
             foreach (var method in types.SelectMany(type => type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic), (type, method) => new { type, method })
-                                        .Where(a => !string.IsNullOrEmpty((a.method.GetCustomAttribute(typeof(ContextPropertyAttribute)) as ContextPropertyAttribute)?.ContextProperty)
+                                        .Where(a => a.method.GetCustomAttributes<ContextPropertyAttribute>().Any(attr => !string.IsNullOrEmpty(attr.ContextProperty))
                                                     && a.method.ReturnType != null).Select(a => a.method).ToList())
             {
-                var contextProperty = (method.GetCustomAttribute(typeof(ContextPropertyAttribute)) as ContextPropertyAttribute).ContextProperty;
-                collection[contextProperty] = method;
+                foreach (var attr in method.GetCustomAttributes<ContextPropertyAttribute>().Where(attr => !string.IsNullOrEmpty(attr.ContextProperty)))
+                    collection[attr.ContextProperty] = method;
             }
 
             foreach (var property in types.SelectMany(type => type.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic), (type, property) => new { type, property })
-                                          .Where(a => a.property.GetMethod != null && !string.IsNullOrEmpty((a.property.GetCustomAttribute(typeof(ContextPropertyAttribute)) as ContextPropertyAttribute)?.ContextProperty)).Select(a => a.property).ToList())
+                                          .Where(a => a.property.GetMethod != null && a.property.GetCustomAttributes<ContextPropertyAttribute>().Any(attr => !string.IsNullOrEmpty(attr.ContextProperty))).Select(a => a.property).ToList())
             {
-                var contextProperty = (property.GetCustomAttribute(typeof(ContextPropertyAttribute)) as ContextPropertyAttribute).ContextProperty;
                 var method = property.GetMethod;
-                collection[contextProperty] = method;
+                foreach (var attr in property.GetCustomAttributes<ContextPropertyAttribute>().Where(attr => !string.IsNullOrEmpty(attr.ContextProperty)))
+                    collection[attr.ContextProperty] = method;
             }
 
             return collection;

@@ -18,10 +18,11 @@ public class RalnomexApplicationTests
     private static IDeviceInfo? _deviceInfo;
     private static DisplayInfo.IdiomEnum _displayIdiom;
     private static readonly DevicesTheme _theme = new();
-    private static object? _roomInQml;
+    private static object?[] _roomsInQml = [];
 
     /// <summary>
-    /// A view model of the app's own, which Run hands to QML as the context property "room".
+    /// A view model of the app's own, which Run hands to QML as the context properties "room"
+    /// and "kitchen".
     /// </summary>
     [ContextProperty]
     public class Room : INotifyPropertyChanged
@@ -31,6 +32,7 @@ public class RalnomexApplicationTests
         public event PropertyChangedEventHandler? PropertyChanged;
 
         [ContextProperty("room")]
+        [ContextProperty("kitchen")]
         private static Room GetCurrent() => Current;
     }
 
@@ -80,7 +82,7 @@ public class RalnomexApplicationTests
         protected override void OnActivate()
         {
             _events.Add("host activate");
-            _roomInQml = _auroraApplication!.Engine.GetContextProperty("room");
+            _roomsInQml = [_auroraApplication!.Engine.GetContextProperty("room"), _auroraApplication.Engine.GetContextProperty("kitchen")];
             // The Silica colour scheme changes while the app runs.
             using var silicaTheme = new SilicaTheme();
             silicaTheme.ColorScheme = SilicaTheme.ColorSchemeEnum.DarkOnLight;
@@ -129,8 +131,8 @@ public class RalnomexApplicationTests
         Assert.StartsWith("1.", Marshal.PtrToStringAnsi(ZlibVersion()));
         Assert.Equal(4, SquareRoot(16));
 
-        // The app's view model reached QML by reference.
-        Assert.Same(Room.Current, _roomInQml);
+        // The app's view model reached QML by reference, under each of its names.
+        Assert.Equal([Room.Current, Room.Current], _roomsInQml);
 
         // The system theme followed the Silica colour scheme.
         using var theme = new DevicesTheme();
