@@ -58,6 +58,7 @@ public class QObjectTests
         Assert.Equal("title", meta.Property(meta.PropertyOffset).Name);
         Assert.Equal(meta.PropertyOffset + 1, meta.PropertyCount);
         Assert.Equal("destroyed", superClass.Method(1).Name);
+        Assert.Equal(("destroyed", "objectName"), (superClass.Method(0).Name, superClass.Property(0).Name));
         Assert.Null(meta.Method(meta.MethodCount));
         Assert.Null(meta.Enumerator(0));
     });

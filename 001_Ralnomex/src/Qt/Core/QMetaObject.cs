@@ -69,9 +69,8 @@ namespace Ralnomex.Qt.Core
         public QMetaEnum Enumerator(int index)
         {
             var enumIndex = QMetaObjectInterop.Enumerator(Container, index);
-            // Results of 0 or less are treated as invalid, so a native index of 0 is never wrapped
-            // either.
-            if (enumIndex <= 0)
+            // Negative results are treated as invalid.
+            if (enumIndex < 0)
             {
                 return null;
             }
@@ -99,8 +98,8 @@ namespace Ralnomex.Qt.Core
         public QMetaMethod Method(int index)
         {
             var methodIndex = QMetaObjectInterop.Method(Container, index);
-            // The same rule applies as for Enumerator: 0 or a negative result gives null.
-            if (methodIndex <= 0)
+            // The same rule applies as for Enumerator: a negative result gives null.
+            if (methodIndex < 0)
             {
                 return null;
             }
@@ -128,8 +127,8 @@ namespace Ralnomex.Qt.Core
         public QMetaProperty Property(int index)
         {
             var propIndex = QMetaObjectInterop.Property(Container, index);
-            // The same rule applies as for Enumerator: 0 or a negative result gives null.
-            if (propIndex <= 0)
+            // The same rule applies as for Enumerator: a negative result gives null.
+            if (propIndex < 0)
             {
                 return null;
             }
