@@ -26,7 +26,7 @@ RALNOMEX_EXPORT void* ralnomex_qwindow_constructorParent(void* parent)
 }
 
 // Creates the platform window of an existing window (QWindow::create).
-RALNOMEX_EXPORT void ralnomex_qwindow_constructor(void* container)
+RALNOMEX_EXPORT void ralnomex_qwindow_create(void* container)
 {
     window(container)->create();
 }

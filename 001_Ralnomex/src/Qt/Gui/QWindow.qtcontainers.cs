@@ -249,7 +249,7 @@ namespace Ralnomex.Qt.Gui {
 		[SuppressUnmanagedCodeSecurity]
 		internal extern static void RequestUpdate(IntPtr container);
 
-		[DllImport ("RalnomexNative", EntryPoint = "ralnomex_qwindow_constructor")]
+		[DllImport ("RalnomexNative", EntryPoint = "ralnomex_qwindow_create")]
 		[SuppressUnmanagedCodeSecurity]
 		internal extern static void Create(IntPtr container);
 
