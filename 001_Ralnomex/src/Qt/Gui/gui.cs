@@ -268,14 +268,13 @@ namespace Ralnomex.Qt.Gui
         }
 
         /// <summary>
-        /// Pen is 0, so a test with HasFlag(Pen) is always true. Only Token can be told apart by
-        /// its bit.
+        /// Pen and Token each have their own bit, so HasFlag can tell them apart.
         /// </summary>
         [Flags]
         public enum InfoFlag
         {
-            Pen = 0, // it's a pen/stylus device
-            Token = 1 // it's a token
+            Pen = 0x0001, // it's a pen/stylus device
+            Token = 0x0002 // it's a token
         }
     }
 
