@@ -112,6 +112,10 @@ public class QmlEngineTests
 
         shop.UpdateFromJson("""{ "title": "Market", "owner": { "name": "Bob", "age": 40 }, "tags": ["new", "closed"] }""");
         Assert.Equal("Market: Bob 40 closed", summary.Evaluate());
+
+        // A shorter list drops the items past its end.
+        shop.UpdateFromJson("""{ "title": "Market", "owner": { "name": "Bob", "age": 40 }, "tags": ["new"] }""");
+        Assert.Equal("Market: Bob 40 undefined", summary.Evaluate());
     });
 
     [Fact]

@@ -244,6 +244,11 @@ namespace Ralnomex.Qt.Qml
                             index++;
                         }
                     }
+                    while (childPropertyMap._map.ContainsKey($"_{index}"))
+                    {
+                        childPropertyMap.RemoveValue($"_{index}");
+                        index++;
+                    }
                     continue;
                 }
 
