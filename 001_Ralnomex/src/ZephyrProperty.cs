@@ -227,7 +227,7 @@ namespace Ralnomex
             {
                 // Only members read directly off the lambda parameter count; a nested chain like
                 // x.A.B records only A, and B only if its receiver text matched.
-                if (node.NodeType == ExpressionType.MemberAccess && node.Expression.ToString() == _propertyName)
+                if (node.NodeType == ExpressionType.MemberAccess && node.Expression != null && node.Expression.ToString() == _propertyName)
                     _propertyNames.Add(node.Member.Name);
 
                 return base.VisitMember(node);

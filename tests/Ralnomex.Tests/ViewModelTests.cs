@@ -12,13 +12,14 @@ public class ViewModelTests
     public ViewModelTests() => QQmlEngine.ActivateMVVMBehavior();
 
     /// <summary>
-    /// Total is computed from A and B, Title is a plain Zephyr property.
+    /// Total is computed from A and B past a static start, Title is a plain Zephyr property.
     /// </summary>
     public class Sums : PropertyChangedObject
     {
-        public static readonly ZephyrProperty<int, Sums> TotalProperty = new("Total", sums => sums.A + sums.B);
+        public static readonly ZephyrProperty<int, Sums> TotalProperty = new("Total", sums => Start + sums.A + sums.B);
         public static readonly ZephyrProperty<string, Sums> TitleProperty = new("Title", "none");
 
+        private static readonly int Start = 0;
         private int _a, _b, _other;
 
         public int A { get => _a; set { _a = value; OnPropertyChanged(); } }
