@@ -399,7 +399,16 @@ namespace Ralnomex.Silica {
         /// <summary>Q_INVOKABLE createRemoteAction.</summary>
         public static Notification.RemoteAction CreateRemoteAction(string name, string displayName, string service = "", string path = "", string iface = "", string method = "", params object[] arguments) {
             System.IntPtr ptr = System.IntPtr.Zero;
+            Ralnomex.Internal.Qml.NetVariantList args = null;
+            if ((arguments != null) && (arguments.Length > 0)) {
+                args = new Ralnomex.Internal.Qml.NetVariantList();
+                foreach (object arg in arguments) {
+                    args.Add(Ralnomex.Internal.Qml.NetVariant.From<object>(arg));
+                }
+                ptr = ((Ralnomex.Internal.BaseDisposable)(args)).Container;
+            }
             System.IntPtr qvar = NotificationInterop.RemoteAction(name, displayName, service, path, iface, method, ptr);
+            System.GC.KeepAlive(args);
             if ((qvar == System.IntPtr.Zero)) {
                 return null;
             }
