@@ -374,9 +374,10 @@ RALNOMEX_EXPORT void* ralnomex_deviceconfiguration_instance()
     return new DeviceConfiguration();
 }
 
-RALNOMEX_EXPORT void* ralnomex_deviceconfiguration_profile(void*)
+// A copy that the configuration object owns.
+RALNOMEX_EXPORT void* ralnomex_deviceconfiguration_profile(void* container)
 {
-    return new OwnProfile(configuration().profile);
+    return new OwnProfile(configuration().profile, static_cast<QObject*>(container));
 }
 
 RALNOMEX_EXPORT void* ralnomex_deviceconfiguration_setProfile(void*, void* profileContainer)

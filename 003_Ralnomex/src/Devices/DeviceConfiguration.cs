@@ -14,7 +14,7 @@ namespace Ralnomex.Devices
 		public virtual DeviceProfile Profile
 		{
 			// Each read wraps the returned native pointer in a new DeviceProfile.
-			get => new DeviceProfile(DeviceConfigurationInterop.Profile(Container));
+			get => new DeviceProfile(DeviceConfigurationInterop.Profile(Container), false);
 			// A null value throws when Container is read, before any native call is made.
 			set => DeviceConfigurationInterop.SetProfile(Container, value.Container);
 		}
