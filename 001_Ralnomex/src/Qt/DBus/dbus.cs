@@ -20,7 +20,7 @@ namespace Ralnomex.Qt.DBus
         /// </summary>
         public void Call(string method, params object[] args)
         {
-            var reply = this.CallInternal(method, args);
+            using var reply = this.CallInternal(method, args);
             if (reply.Type == QDBusMessage.MessageType.Error)
             {
                 throw new Exception(reply.ErrorMessage);
@@ -31,7 +31,7 @@ namespace Ralnomex.Qt.DBus
             // The argument list exists only for the length of the call and is disposed when the
             // method returns.
             using var nargs = NetVariantList.From(args);
-            // The reply wrapper owns its native message, and Call never disposes it.
+            // The reply wrapper owns its native message, and the caller disposes it.
             return new QDBusMessage(QDBusAbstractInterfaceInterop.Call(Container, method, nargs.Container));
         }
 

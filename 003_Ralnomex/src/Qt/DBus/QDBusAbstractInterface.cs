@@ -19,11 +19,13 @@ namespace Ralnomex.Qt.DBus
         /// </summary>
         public void Call(string method, params object[] args)
         {
-            QDBusMessage msg = this.CallInternal(method, args);
-            if (msg.Type == QDBusMessage.MessageType.Error)
+            using (QDBusMessage msg = this.CallInternal(method, args))
             {
-                throw new Exception(msg.ErrorMessage);
-            } 
+                if (msg.Type == QDBusMessage.MessageType.Error)
+                {
+                    throw new Exception(msg.ErrorMessage);
+                }
+            }
         }
         
         /// <summary>
