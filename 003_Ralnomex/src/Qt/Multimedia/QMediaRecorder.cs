@@ -133,8 +133,8 @@ namespace Ralnomex.Qt.Multimedia
                 // a wrapper around nothing.
                 var p = QMediaRecorderInterop.MediaObject(Handle);
                 if (p == IntPtr.Zero) return null;
-                // Each read creates a new owning wrapper, so two reads give two distinct objects.
-                return new QMediaObject(p, true);
+                // Each read creates a new non-owning wrapper, so two reads give two distinct objects.
+                return new QMediaObject(p, false);
             }
         }
 
