@@ -30,10 +30,10 @@ namespace Ralnomex.Qt.Multimedia
         public string FileName { get { return Utilities.ContainerToString(QSoundInterop.FileName(Handle)) ?? ""; } }
         public bool IsFinished { get { return QSoundInterop.IsFinished(Handle); } }
         /// <summary>
-        /// This goes through the sound effect interop with this sound's handle, unlike the other
-        /// members, which use the sound interop.
+        /// This goes through the sound interop with this sound's handle, like the other
+        /// members.
         /// </summary>
-        public int Loops { get { return QSoundEffectInterop.Loops(Handle); } set { QSoundEffectInterop.SetLoops(Handle, value); } }
+        public int Loops { get { return QSoundInterop.Loops(Handle); } set { QSoundInterop.SetLoops(Handle, value); } }
         public int LoopsRemaining { get { return QSoundInterop.LoopsRemaining(Handle); } }
 
         /// <summary>
