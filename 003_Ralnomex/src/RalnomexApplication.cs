@@ -68,6 +68,9 @@ public abstract class RalnomexApplication : QtApplication, IPlatformApplication
     [SuppressUnmanagedCodeSecurity]
     [DllImport("RalnomexNative", EntryPoint = "ralnomex_android_launcher_registerCallbacks")]
     internal static extern void RegisterCallbacks(LibMainDelegate libMain);
+
+    // Kept in a static field so the delegate handed to native code stays alive.
+    private static readonly LibMainDelegate _libMainDelegate = LibMainCallback;
     
     [MonoPInvokeCallback(typeof(LibMainDelegate))]
     static void LibMainCallback()
@@ -82,7 +85,7 @@ public abstract class RalnomexApplication : QtApplication, IPlatformApplication
         _mainCallback = MainProgram;
         // The static LibMainCallback is passed rather than MainProgram itself, since native code
         // calls it through a MonoPInvokeCallback entry point.
-        RegisterCallbacks(LibMainCallback);
+        RegisterCallbacks(_libMainDelegate);
     }
 
     public override void OnCreate()
