@@ -48,7 +48,7 @@ namespace Ralnomex.Android
             }
             else if (Build.VERSION.SdkInt >= BuildVersionCodes.P)
             {
-                Window.SetDecorFitsSystemWindows(false);
+                Window.DecorView.SystemUiVisibility = (StatusBarVisibility)(SystemUiFlags.LayoutStable | SystemUiFlags.LayoutFullscreen | SystemUiFlags.LayoutHideNavigation);
                 Window.Attributes.LayoutInDisplayCutoutMode = LayoutInDisplayCutoutMode.ShortEdges;
             }            
 
