@@ -33,9 +33,11 @@ class AndroidLauncherInterop
     /// <summary>
     /// Runs when AndroidLauncherInterop is first touched, which is the first assignment in Main.
     /// </summary>
+    static readonly LibMainDelegate _libMainDelegate = LibMainCallback;
+
     static AndroidLauncherInterop()
     {
-        RegisterCallbacks(LibMainCallback);
+        RegisterCallbacks(_libMainDelegate);
     }
 
     [MonoPInvokeCallback(typeof(LibMainDelegate))]
