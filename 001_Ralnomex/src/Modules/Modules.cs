@@ -33,7 +33,7 @@ namespace Ralnomex.Modules
                 return null;
             }, null, false);
 
-            return type != null ? type : null;
+            return type;
         }
     }
 }
