@@ -49,8 +49,7 @@ internal class DllMap : IDllMapRegistrar
             var xel = GetXElement(entryAssembly.Location);
             if (xel is not null)
             {
-                var mapEntries = from el in xel.Elements("dllmap") select el;
-                foreach (var dllmap in mapEntries)
+                foreach (var dllmap in xel.Elements("dllmap"))
                 {
                     var dll = dllmap.Attribute("dll")?.Value;
                     var target = dllmap.Attribute("target")?.Value;
@@ -133,13 +132,11 @@ internal class DllMap : IDllMapRegistrar
 
     static XElement? GetXElement(string assemblyLocation)
     {
-        var path = Path.GetDirectoryName(assemblyLocation);
-        
         // The file system is searched first (".config", then ".dllmap"); the app package is only
         // read when neither file exists or loading fails.
-        var configFilePath = Path.Combine(assemblyLocation + ".config");
+        var configFilePath = assemblyLocation + ".config";
         if (!File.Exists(configFilePath))
-            configFilePath = Path.Combine(assemblyLocation + ".dllmap");
+            configFilePath = assemblyLocation + ".dllmap";
 
         if (File.Exists(configFilePath))
         {
