@@ -363,11 +363,11 @@ public class PopupComponent : QQuickPaintedItem, INotifyPropertyChanged
         painter.SetRenderHint(QPainter.RenderHint.Antialiasing);
 
         // line
-        var hasBorderLine = BorderWidth > 0 && BorderColor.A != 0 && BorderStyle != 0;
+        var hasBorderLine = BorderWidth > 0 && BorderColor.A != 0 && BorderStyle != BorderStyles.No;
         // A zero width, a transparent colour or a zero style (No, which is NoPen) turns the border
         // off entirely, and no space is reserved for it.
         var borderWidth = hasBorderLine ? BorderWidth: 0;
-        var borderStyle = (QPainter.PenStyle)(hasBorderLine ? BorderStyle : 0);
+        var borderStyle = (QPainter.PenStyle)(hasBorderLine ? BorderStyle : BorderStyles.No);
         
         // Qt strokes a pen centred on the path, so the outline starts half a border width in.
         float diffWidth = borderWidth / 2;
