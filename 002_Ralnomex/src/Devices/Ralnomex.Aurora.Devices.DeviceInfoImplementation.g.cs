@@ -75,7 +75,7 @@ namespace Ralnomex.Devices {
             this.Version = info.OSVersion;
             this.VersionString = this.Version.ToString();
             Screen screen = new Screen();
-            this.Idiom = ((int)(screen.SizeCategor) >= 2 ? DeviceIdiom.Tablet : DeviceIdiom.Phone);
+            this.Idiom = (screen.SizeCategor >= Screen.SizeCategoryEnum.Large ? DeviceIdiom.Tablet : DeviceIdiom.Phone);
         }
     }
 }
