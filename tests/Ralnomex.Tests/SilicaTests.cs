@@ -35,7 +35,7 @@ public class SilicaTests
         Assert.Equal((timestamp, 2, "Second"), (notification.Timestamp, notification.ItemCount, notification.Summary));
 
         notification.Close();
-        Assert.Equal([2L], closed);
+        Assert.Equal([(long)Notification.CloseReason.Closed], closed);
         Assert.Equal(0u, notification.ReplacesId);
         // Once closed, the id is forgotten, and publishing again makes a new notification.
         replacing.Publish();
