@@ -42,15 +42,14 @@ namespace Ralnomex
             var types = GetAllContextPropertyTypes();
 
             foreach (var method in types.SelectMany(type => type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic), (type, method) => new { type, method })
-                                        .Where(a => a.method.GetCustomAttributes<ContextPropertyAttribute>().Any(attr => !string.IsNullOrEmpty(attr.ContextProperty))
-                                                    && a.method.ReturnType != null).Select(a => a.method).ToList())
+                                        .Where(a => a.method.ReturnType != null).Select(a => a.method).ToList())
             {
                 foreach (var attr in method.GetCustomAttributes<ContextPropertyAttribute>().Where(attr => !string.IsNullOrEmpty(attr.ContextProperty)))
                     collection[attr.ContextProperty] = method;
             }
 
             foreach (var property in types.SelectMany(type => type.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic), (type, property) => new { type, property })
-                                          .Where(a => a.property.GetMethod != null && a.property.GetCustomAttributes<ContextPropertyAttribute>().Any(attr => !string.IsNullOrEmpty(attr.ContextProperty))).Select(a => a.property).ToList())
+                                          .Where(a => a.property.GetMethod != null).Select(a => a.property).ToList())
             {
                 var method = property.GetMethod;
                 foreach (var attr in property.GetCustomAttributes<ContextPropertyAttribute>().Where(attr => !string.IsNullOrEmpty(attr.ContextProperty)))
