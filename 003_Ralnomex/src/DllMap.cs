@@ -108,8 +108,8 @@ internal class DllMap : IDllMapRegistrar
         var xel = GetXElement(assemblyLocation);
         if (xel is not null)
         {
-            // SingleOrDefault throws if the config has two entries for the same dll name.
-            var mapEntry = xel.Elements("dllmap").Where(el => (string?)el.Attribute("dll") == originalLibName).SingleOrDefault();
+            // As in the global map, a later entry for the same dll name wins over an earlier one.
+            var mapEntry = xel.Elements("dllmap").Where(el => (string?)el.Attribute("dll") == originalLibName).LastOrDefault();
             mappedLibName = mapEntry?.Attribute("target")?.Value!;
         }
 

@@ -91,7 +91,7 @@ public class RalnomexApplicationTests
         protected override void OnQuit() => _events.Add("host quit");
     }
 
-    // Ralnomex.Tests.dll.dllmap maps this name to zlib.
+    // Ralnomex.Tests.dll.dllmap maps this name twice; its later entry, zlib, wins.
     [DllImport("ralnomex-test-zlib", EntryPoint = "zlibVersion")]
     private static extern IntPtr ZlibVersion();
 
