@@ -116,7 +116,22 @@ public class QmlEngineTests
         // A shorter list drops the items past its end.
         shop.UpdateFromJson("""{ "title": "Market", "owner": { "name": "Bob", "age": 40 }, "tags": ["new"] }""");
         Assert.Equal("Market: Bob 40 undefined", summary.Evaluate());
+
+        // An object that names its type becomes that type only once QML knows the type.
+        const string named = """{ "note": { "$type": "Ralnomex.Tests.QmlEngineTests+Note, Ralnomex.Tests", "text": "hi" } }""";
+        using (var unknown = QQmlPropertyMap.FromJson(named))
+        {
+            Assert.IsType<QQmlPropertyMap>(unknown.Value("note"));
+        }
+        Qml.RegisterType<Note>("Ralnomex.Tests", 1, 0);
+        using var known = QQmlPropertyMap.FromJson(named);
+        Assert.Equal("hi", Assert.IsType<Note>(known.Value("note")).Text);
     });
+
+    public class Note
+    {
+        public string Text { get; set; } = "";
+    }
 
     [Fact]
     public void QWaitForReturnsOnceTheConditionHolds() => QtThread.Run(() =>

@@ -73,6 +73,17 @@ namespace Ralnomex.Internal.Types
         }
 
         /// <summary>
+        /// Whether the type already has a type info, as each type that QML knows has.
+        /// </summary>
+        internal static bool HasTypeInfo(Type type)
+        {
+            lock (_typeInfos)
+            {
+                return _typeInfos.ContainsKey(type);
+            }
+        }
+
+        /// <summary>
         /// The signals of the type's Signal attributes, the notify signals that its properties
         /// name with NotifySignal attributes and the change signals of its Zephyr properties.
         /// </summary>

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using Ralnomex.Internal;
 using Ralnomex.Internal.Qml;
+using Ralnomex.Internal.Types;
 using Ralnomex.Qt.Core;
 using Newtonsoft.Json;
 
@@ -312,7 +313,10 @@ namespace Ralnomex.Qt.Qml
 
             if (!string.IsNullOrEmpty(typeName))
             {
-                return Type.GetType(typeName);
+                // Only a type that QML already knows is made from the JSON; an object that names
+                // any other type is read as a property map.
+                var type = Type.GetType(typeName);
+                return type != null && NetTypeManager.HasTypeInfo(type) ? type : null;
             }
             return null;
         }
