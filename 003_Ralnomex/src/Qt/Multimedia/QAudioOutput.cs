@@ -258,9 +258,8 @@ namespace Ralnomex.Qt.Multimedia
         /// <returns>A pointer to an opened read-only QIODevice which should be used to write audio data.</returns>
         public QIODevice Start()
         {
-            // Pull mode: the wrapper owns the returned handle by default, so disposing it destroys
-            // the native device.
-            return new QIODevice(QAudioOutputInterop.StartFunc(Handle));
+            // Pull mode: the audio output owns the returned device, so the wrapper does not.
+            return new QIODevice(QAudioOutputInterop.StartFunc(Handle), false);
         }
     }
 }
