@@ -153,6 +153,13 @@ public class PaintingTests
         Assert.Equal(Blue, image.Pixel(50, 85));
         Assert.Equal(0, image.Pixel(100, 85).A);
 
+        // On the right, the pointer starts below the top-right corner, whatever the top-left one is.
+        popup.TopLeftRadius = 40;
+        popup.TopRightRadius = 0;
+        popup.CornerSide = PopupComponent.Side.Right;
+        using var right = popup.PaintToImage();
+        Assert.Equal((Blue, 0), (right.Pixel(110, 30), right.Pixel(110, 70).A));
+
         // A border reaches the item's right and bottom edges, as it reaches its top.
         popup.CornerSide = PopupComponent.Side.None;
         popup.BorderWidth = 4;
